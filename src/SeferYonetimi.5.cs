@@ -1,0 +1,251 @@
+namespace GalteNor.SiparisYonetimi
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Data;
+    using System.Linq;
+    using System.Runtime.CompilerServices;
+    using System.Windows.Forms;
+    using MirolorFramework.CacheManager;
+    using DevExpress.Data;
+    using DevExpress.XtraBars;
+    using DevExpress.XtraEditors;
+    using DevExpress.XtraGrid.Columns;
+    using DevExpress.XtraMap;
+    using DevExpress.XtraSplashScreen;
+    using ServiceReferenceSiparisYonetimi;
+
+    public partial class SeferYonetimi : UserControl
+    {
+        private void SabitleriYukle()
+        {
+            try
+            {
+                // Results are cached per company under "SabitleriYukle_" plus the company id. The
+                // service is called only on a cache miss, and the entry is added only then, so a
+                // hit never refreshes its 99999 lifetime.
+                COMPLEX_SEFER_YONETIMI_YENI_SEFER cached = CacheLayer.Get<COMPLEX_SEFER_YONETIMI_YENI_SEFER>("SabitleriYukle_" + WebServis.ls_FirmaId);
+                COMPLEX_SEFER_YONETIMI_YENI_SEFER enqueryYukleMainSeferOfisYukle = cached ?? WebServis.myServis.GetSeferYonetimiYeniSeferSabitler(new LsSession { SESSION_ID = WebServis.session });
+                if (cached == null)
+                    CacheLayer.Add<COMPLEX_SEFER_YONETIMI_YENI_SEFER>(enqueryYukleMainSeferOfisYukle, "SabitleriYukle_" + WebServis.ls_FirmaId, 99999D);
+                this.cmbDonusYeri.DataSource = enqueryYukleMainSeferOfisYukle.OPTIMIZASYON_BASLANGIC_BITIS;
+                this.cmbDonusYeri.DisplayMember = "ADI";
+                this.cmbDonusYeri.ValueMember = "ID";
+                this.cmbBolge.DataSource = enqueryYukleMainSeferOfisYukle.BOLGELER;
+                this.cmbBolge.DisplayMember = "BOLGE_ADI";
+                this.cmbBolge.ValueMember = "ID";
+                this.cmbTerminal.DataSource = enqueryYukleMainSeferOfisYukle.TERMINALLER;
+                this.cmbTerminal.DisplayMember = "ADI";
+                this.cmbTerminal.ValueMember = "ID";
+                this.cmbNakliyeci.DataSource = enqueryYukleMainSeferOfisYukle.OPERATOR_FIRMALAR;
+                this.cmbNakliyeci.DisplayMember = "UNVAN";
+                this.cmbNakliyeci.ValueMember = "ID";
+                this.cmbSurucu.DataSource = enqueryYukleMainSeferOfisYukle.SURUCULER;
+                this.cmbSurucu.DisplayMember = "ADI";
+                this.cmbSurucu.ValueMember = "ID";
+                this.cmbSurucuSefer.DataSource = enqueryYukleMainSeferOfisYukle.SURUCULER;
+                this.cmbSurucuSefer.DisplayMember = "ADI";
+                this.cmbSurucuSefer.ValueMember = "ID";
+                this.cmbSurucu2.DataSource = enqueryYukleMainSeferOfisYukle.SURUCULER;
+                this.cmbSurucu2.DisplayMember = "ADI";
+                this.cmbSurucu2.ValueMember = "ID";
+                this.cmbSurucu2Sefer.DataSource = enqueryYukleMainSeferOfisYukle.SURUCULER;
+                this.cmbSurucu2Sefer.DisplayMember = "ADI";
+                this.cmbSurucu2Sefer.ValueMember = "ID";
+                this.cmbOperasyon.DataSource = enqueryYukleMainSeferOfisYukle.OPERASYONLAR;
+                this.cmbOperasyon.DisplayMember = "ADI";
+                this.cmbOperasyon.ValueMember = "ID";
+                // The operation is preselected only when exactly one exists. With zero or several,
+                // cmbVOperasyon is left for the user to choose.
+                if (enqueryYukleMainSeferOfisYukle.OPERASYONLAR.Length == 1)
+                    this.cmbVOperasyon.EditValue = enqueryYukleMainSeferOfisYukle.OPERASYONLAR[0].ID;
+                // When ARACLAR is null, the vehicle combos keep whatever list they were bound to
+                // before.
+                if (enqueryYukleMainSeferOfisYukle.ARACLAR != null)
+                {
+                    // Trucks and tractors share one combo because either can be the towing
+                    // vehicle. Trailers ("ROMORK") get their own list.
+                    this.cmbKamyonCekici.DataSource = enqueryYukleMainSeferOfisYukle.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "KAMYON" || x.TUR == "CEKICI")).ToArray<ARACLAR>();
+                    this.cmbKamyonCekici.DisplayMember = "PLAKA";
+                    this.cmbKamyonCekici.ValueMember = "ID";
+                    this.cmbKamyonCekiciSefer.DataSource = (object)enqueryYukleMainSeferOfisYukle.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "KAMYON" || x.TUR == "CEKICI")).ToArray<ARACLAR>();
+                    this.cmbKamyonCekiciSefer.DisplayMember = "PLAKA";
+                    this.cmbKamyonCekiciSefer.ValueMember = "ID";
+                    this.cmbRomork.DataSource = (object)enqueryYukleMainSeferOfisYukle.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "ROMORK")).ToArray<ARACLAR>();
+                    this.cmbRomork.DisplayMember = "PLAKA";
+                    this.cmbRomork.ValueMember = "ID";
+                    this.cmbRomorkSefer.DataSource = (object)enqueryYukleMainSeferOfisYukle.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "ROMORK")).ToArray<ARACLAR>();
+                    this.cmbRomorkSefer.DisplayMember = "PLAKA";
+                    this.cmbRomorkSefer.ValueMember = "ID";
+                }
+                // ACIKLAMALAR holds reason texts for several tables, and each combo takes only its
+                // own TABLO. ValueMember is the text itself, so the selected value is the
+                // description and not an id.
+                this.cmbOncelikAciklamaSiparis.DataSource = (object)enqueryYukleMainSeferOfisYukle.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "SEVKIYAT_ONCELIK")).ToArray<TABLO_ACIKLAMA>();
+                this.cmbOncelikAciklamaSiparis.DisplayMember = "ACIKLAMA";
+                this.cmbOncelikAciklamaSiparis.ValueMember = "ACIKLAMA";
+                this.cmbKmIhlal.DataSource = (object)enqueryYukleMainSeferOfisYukle.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "SEVKIYAT_KM_IHLAL")).ToArray<TABLO_ACIKLAMA>();
+                this.cmbKmIhlal.DisplayMember = "ACIKLAMA";
+                this.cmbKmIhlal.ValueMember = "ACIKLAMA";
+                this.cmbTahliyeIptalAciklama.DataSource = (object)enqueryYukleMainSeferOfisYukle.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "TAHLIYE_IPTAL")).ToArray<TABLO_ACIKLAMA>();
+                this.cmbTahliyeIptalAciklama.DisplayMember = "ACIKLAMA";
+                this.cmbTahliyeIptalAciklama.ValueMember = "ACIKLAMA";
+                // This is reached only after every binding above has succeeded. Any exception
+                // jumps to the message box and leaves this field unchanged.
+                this._optimizasyonBaslangicBitisBolgeler = enqueryYukleMainSeferOfisYukle.OPTIMIZASYON_BASLANGIC_BITIS;
+            }
+            catch
+            {
+                MessageBox.Show("Hata Oluştu !!!", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+        }
+
+        private void SabitleriYukleSecim()
+        {
+            try
+            {
+                // Only the focused trip row is used. With no focused row the method returns and
+                // the combos keep their previous lists.
+                DataRow dataRow = this.gridVseferler.GetDataRow(this.gridVseferler.FocusedRowHandle);
+                if (dataRow == null)
+                    return;
+                int nakliyeciId = Convert.ToInt32(dataRow["NAKLIYECI_ID"]);
+                // The key holds both company and carrier id. Each carrier's lists are cached
+                // separately, so switching trips between carriers does not mix their drivers or
+                // vehicles.
+                COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM cached = CacheLayer.Get<COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM>(string.Format("SabitleriYukleSecim_{0}_{1}", (object)WebServis.ls_FirmaId, (object)nakliyeciId));
+                COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM enqueryYukleSevkiyateYukle = cached ?? WebServis.myServis.GetSeferYonetimiYeniSeferSabitlerSecim(new LsSession { SESSION_ID = WebServis.session }, nakliyeciId);
+                if (cached == null)
+                    CacheLayer.Add<COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM>(enqueryYukleSevkiyateYukle, string.Format("SabitleriYukleSecim_{0}_{1}", (object)WebServis.ls_FirmaId, (object)nakliyeciId), 99999D);
+                // Only the order-side driver and vehicle combos are narrowed to the trip's
+                // carrier. The "Sefer" combos keep the company-wide lists from SabitleriYukle.
+                this.cmbSurucu.DataSource = enqueryYukleSevkiyateYukle.SURUCULER;
+                this.cmbSurucu.DisplayMember = "ADI";
+                this.cmbSurucu.ValueMember = "ID";
+                this.cmbSurucu2.DataSource = (object)enqueryYukleSevkiyateYukle.SURUCULER;
+                this.cmbSurucu2.DisplayMember = "ADI";
+                this.cmbSurucu2.ValueMember = "ID";
+                if (enqueryYukleSevkiyateYukle.ARACLAR != null)
+                {
+                    this.cmbKamyonCekici.DataSource = (object)enqueryYukleSevkiyateYukle.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "KAMYON" || x.TUR == "CEKICI")).ToArray<ARACLAR>();
+                    this.cmbKamyonCekici.DisplayMember = "PLAKA";
+                    this.cmbKamyonCekici.ValueMember = "ID";
+                    this.cmbRomork.DataSource = (object)enqueryYukleSevkiyateYukle.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "ROMORK")).ToArray<ARACLAR>();
+                    this.cmbRomork.DisplayMember = "PLAKA";
+                    this.cmbRomork.ValueMember = "ID";
+                }
+                this.cmbMusteri.DataSource = enqueryYukleSevkiyateYukle.MUSTERILER;
+                this.cmbMusteri.DisplayMember = "UNVAN";
+                this.cmbMusteri.ValueMember = "ID";
+                this.cmbOncelikAciklamaSiparis.DataSource = (object)enqueryYukleSevkiyateYukle.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "SEVKIYAT_ONCELIK")).ToArray<TABLO_ACIKLAMA>();
+                this.cmbOncelikAciklamaSiparis.DisplayMember = "ACIKLAMA";
+                this.cmbOncelikAciklamaSiparis.ValueMember = "ACIKLAMA";
+                this.cmbKmIhlal.DataSource = (object)enqueryYukleSevkiyateYukle.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "SEVKIYAT_KM_IHLAL")).ToArray<TABLO_ACIKLAMA>();
+                this.cmbKmIhlal.DisplayMember = "ACIKLAMA";
+                this.cmbKmIhlal.ValueMember = "ACIKLAMA";
+                this.cmbTahliyeIptalAciklama.DataSource = (object)enqueryYukleSevkiyateYukle.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "TAHLIYE_IPTAL")).ToArray<TABLO_ACIKLAMA>();
+                this.cmbTahliyeIptalAciklama.DisplayMember = "ACIKLAMA";
+                this.cmbTahliyeIptalAciklama.ValueMember = "ACIKLAMA";
+                // This overwrites the company-wide start/end regions with the carrier-specific
+                // set.
+                this._optimizasyonBaslangicBitisBolgeler = enqueryYukleSevkiyateYukle.OPTIMIZASYON_BASLANGIC_BITIS;
+            }
+            catch
+            {
+                MessageBox.Show("Hata Oluştu !!!", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+        }
+
+        /// <summary>
+        /// Both the backing tables and the grid sources are nulled, so no grid keeps showing rows
+        /// from the earlier selection. The map is cleared last.
+        /// </summary>
+        private void FormuSifirla()
+        {
+            this._dtSevkiyatlar = (DataTable)null;
+            this._dtSiparisler = (DataTable)null;
+            this.gridSevkiyatlar.DataSource = (object)null;
+            this.gridSiparisler.DataSource = (object)null;
+            this.gridResimler.DataSource = (object)null;
+            this.HaritaTemizle();
+        }
+
+        /// <summary>
+        /// The wait form must be shown before its caption and description can be set. Every call
+        /// needs a matching CloseWaitForm.
+        /// </summary>
+        private void ShowWaitForm(string str)
+        {
+            this.splashScreenManager1.ShowWaitForm();
+            this.splashScreenManager1.SetWaitFormCaption(str);
+            this.splashScreenManager1.SetWaitFormDescription("Yükleniyor Lütfen Bekleyiniz...");
+        }
+
+        private void CloseWaitForm()
+        {
+            this.splashScreenManager1.CloseWaitForm();
+        }
+
+        private void HaritaTemizle()
+        {
+            // Clearing _seferAts together with the map layers keeps the stored routes and the
+            // drawn markers from getting out of step.
+            this._seferAts = (List<MENZILLER>)null;
+            // Layers 1 to 3 are emptied. Layer 0 is left untouched.
+            InformationLayer layer4 = (InformationLayer)this.mapControl1.Layers[1];
+            InformationLayer layer5 = (InformationLayer)this.mapControl1.Layers[2];
+            InformationLayer layer6 = (InformationLayer)this.mapControl1.Layers[3];
+            layer4.Data.Items.Clear();
+            layer5.Data.Items.Clear();
+            layer6.Data.Items.Clear();
+            this.turkiyeGoster();
+            this.mapControl1.Refresh();
+            // The value is set to 0 before the range collapses to 0..0, so the zoom bar allows no
+            // movement until a new range is set.
+            this.zoomTrackBarControl1.EditValue = (object)0;
+            this.zoomTrackBarControl1.Properties.Maximum = 0;
+            this.zoomTrackBarControl1.Properties.Minimum = 0;
+            this.txtAdres.Text = "";
+            this.txtBoylam.Text = "";
+            this.txtEnlem.Text = "";
+            this.txtHiz.Text = "";
+            this.txtTarih.Text = "";
+            // _onceki goes back to 0 together with the cleared markers and text boxes.
+            this._onceki = 0;
+        }
+
+        /// <summary>
+        /// Passing true enables and false disables all order, shipment and trip edit buttons
+        /// together.
+        /// </summary>
+        private void formKitle(bool durum)
+        {
+            this.btnYeniSiparis.Enabled = durum;
+            this.btnKaydetSiparis.Enabled = durum;
+            this.btnSilSiparis.Enabled = durum;
+            this.btnGeriAlSiparis.Enabled = durum;
+            this.btnKaydetSevkiyat.Enabled = durum;
+            this.btnGeriAlSevkiyat.Enabled = durum;
+            this.btnOptimizasyon.Enabled = durum;
+            this.btnKamyonSurucu.Enabled = durum;
+            this.btnKaydet.Enabled = durum;
+            this.btnSil.Enabled = durum;
+            this.btnGeriAl.Enabled = durum;
+        }
+
+        private COSTUM_SIPARIS_URUNLER[] GetSiparisYukDetaylari(long siparisId)
+        {
+            // siparisId must belong to an order in _seferSiparisler. If no order matches, Find
+            // returns null and reading SEFER_SIPARIS_URUNLER throws.
+            COSTUM_SIPARIS_URUNLER[] siparisUrunleri = _seferSiparisler.ToList<SEFER_SIPARISLER>().Find((Predicate<SEFER_SIPARISLER>)(x => x.ID == siparisId)).SEFER_SIPARIS_URUNLER;
+            return siparisUrunleri;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && this.components != null)
+                this.components.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}
