@@ -1,6 +1,7 @@
 using GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY;
 using GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi;
 using System;
+using System.Configuration;
  
 
 namespace GalteNor.SiparisYonetimi
@@ -27,7 +28,7 @@ namespace GalteNor.SiparisYonetimi
                     binding.ReceiveTimeout = new TimeSpan(0, 2,60);
                     binding.SendTimeout = new TimeSpan(0, 2, 60);
 
-                    WebServis._webServis = new SiparisYonetimiClient(binding, new System.ServiceModel.EndpointAddress(new Uri("http://203.0.113.10/ixdetec/SiparisYonetimi.svc").AbsoluteUri));
+                    WebServis._webServis = new SiparisYonetimiClient(binding, new System.ServiceModel.EndpointAddress(new Uri(new Uri(ConfigurationManager.AppSettings["ServisAdresi"]), "SiparisYonetimi.svc").AbsoluteUri));
                 }
                 return WebServis._webServis;
             }
@@ -50,7 +51,7 @@ namespace GalteNor.SiparisYonetimi
                     binding.OpenTimeout = new TimeSpan(0, 2, 60);
                     binding.ReceiveTimeout = new TimeSpan(0, 2, 60);
                     binding.SendTimeout = new TimeSpan(0, 2, 60);
-                    WebServis._webServisIxdetecLYS = new IxdetecLYSClient(binding, new System.ServiceModel.EndpointAddress(new Uri("http://203.0.113.10/ixdetec/IxdetecLYS.svc").AbsoluteUri));
+                    WebServis._webServisIxdetecLYS = new IxdetecLYSClient(binding, new System.ServiceModel.EndpointAddress(new Uri(new Uri(ConfigurationManager.AppSettings["ServisAdresi"]), "IxdetecLYS.svc").AbsoluteUri));
                 }
                 return WebServis._webServisIxdetecLYS;
             }

@@ -56,7 +56,7 @@ namespace GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi {
         /// state, so the client must be aborted and a new one created. A faulted client cannot be
         /// reused. The session is passed on every call, and this class never checks it.
         /// </summary>
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_SEFER_PLANLANAN[] GetSeferPlanlanan(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_SEFER_PLANLANAN[] GetSeferPlanlanan(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session) {
             return base.Channel.GetSeferPlanlanan(session);
         }
         
@@ -65,7 +65,7 @@ namespace GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi {
         /// back on the UI thread. If the call fails, the WCF exception is thrown when the task is
         /// awaited, not when this method is called.
         /// </summary>
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_SEFER_PLANLANAN[]> GetSeferPlanlananAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_SEFER_PLANLANAN[]> GetSeferPlanlananAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session) {
             return base.Channel.GetSeferPlanlananAsync(session);
         }
         
@@ -73,11 +73,11 @@ namespace GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi {
         /// Saves the whole planned-trip array in one call, and the service sends back a single bool
         /// for all of it. A false result does not tell the caller which elements were rejected.
         /// </summary>
-        public bool SaveSeferPlanlanan(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_PLANLANAN[] sefer) {
+        public bool SaveSeferPlanlanan(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_PLANLANAN[] sefer) {
             return base.Channel.SaveSeferPlanlanan(session, sefer);
         }
         
-        public System.Threading.Tasks.Task<bool> SaveSeferPlanlananAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_PLANLANAN[] sefer) {
+        public System.Threading.Tasks.Task<bool> SaveSeferPlanlananAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_PLANLANAN[] sefer) {
             return base.Channel.SaveSeferPlanlananAsync(session, sefer);
         }
         
@@ -86,11 +86,11 @@ namespace GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi {
         /// and lock operations below take long ids, so a caller moving between these calls must
         /// convert the id.
         /// </summary>
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_PLANLANAN_SIPARISLER[] GetSeferPlanlananSiparisler(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int seferPlanlananID) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_PLANLANAN_SIPARISLER[] GetSeferPlanlananSiparisler(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int seferPlanlananID) {
             return base.Channel.GetSeferPlanlananSiparisler(session, seferPlanlananID);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_PLANLANAN_SIPARISLER[]> GetSeferPlanlananSiparislerAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int seferPlanlananID) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_PLANLANAN_SIPARISLER[]> GetSeferPlanlananSiparislerAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int seferPlanlananID) {
             return base.Channel.GetSeferPlanlananSiparislerAsync(session, seferPlanlananID);
         }
         
@@ -99,11 +99,11 @@ namespace GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi {
         /// afterwards, because the service can fill in values, such as a new key, that the object
         /// sent here does not have.
         /// </summary>
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_PLANLANAN_SIPARISLER SaveSeferPlanSiparis(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_PLANLANAN_SIPARISLER seferPlanlananSiparis) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_PLANLANAN_SIPARISLER SaveSeferPlanSiparis(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_PLANLANAN_SIPARISLER seferPlanlananSiparis) {
             return base.Channel.SaveSeferPlanSiparis(session, seferPlanlananSiparis);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_PLANLANAN_SIPARISLER> SaveSeferPlanSiparisAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_PLANLANAN_SIPARISLER seferPlanlananSiparis) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_PLANLANAN_SIPARISLER> SaveSeferPlanSiparisAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_PLANLANAN_SIPARISLER seferPlanlananSiparis) {
             return base.Channel.SaveSeferPlanSiparisAsync(session, seferPlanlananSiparis);
         }
         
@@ -112,11 +112,11 @@ namespace GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi {
         /// Unspecified) that the caller set, so mixing kinds can move the range boundaries. This
         /// proxy does not decide whether the upper bound is inclusive.
         /// </summary>
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_SEFER[] GetCustomSefer(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, System.DateTime ilkTarih, System.DateTime sonTarih, int operasyonId) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_SEFER[] GetCustomSefer(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, System.DateTime ilkTarih, System.DateTime sonTarih, int operasyonId) {
             return base.Channel.GetCustomSefer(session, ilkTarih, sonTarih, operasyonId);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_SEFER[]> GetCustomSeferAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, System.DateTime ilkTarih, System.DateTime sonTarih, int operasyonId) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_SEFER[]> GetCustomSeferAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, System.DateTime ilkTarih, System.DateTime sonTarih, int operasyonId) {
             return base.Channel.GetCustomSeferAsync(session, ilkTarih, sonTarih, operasyonId);
         }
         
@@ -124,44 +124,44 @@ namespace GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi {
         /// Fetches everything for one trip in a single round trip. Loading a form this way costs
         /// one call instead of several.
         /// </summary>
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER GetCustomSeferAltFormlar(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int seferId) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER GetCustomSeferAltFormlar(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int seferId) {
             return base.Channel.GetCustomSeferAltFormlar(session, seferId);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER> GetCustomSeferAltFormlarAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int seferId) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER> GetCustomSeferAltFormlarAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int seferId) {
             return base.Channel.GetCustomSeferAltFormlarAsync(session, seferId);
         }
         
         /// <summary>
         /// Takes no argument except the session, so the result does not depend on any selection.
         /// </summary>
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_YONETIMI_YENI_SEFER GetSeferYonetimiYeniSeferSabitler(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_YONETIMI_YENI_SEFER GetSeferYonetimiYeniSeferSabitler(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session) {
             return base.Channel.GetSeferYonetimiYeniSeferSabitler(session);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_YONETIMI_YENI_SEFER> GetSeferYonetimiYeniSeferSabitlerAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_YONETIMI_YENI_SEFER> GetSeferYonetimiYeniSeferSabitlerAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session) {
             return base.Channel.GetSeferYonetimiYeniSeferSabitlerAsync(session);
         }
         
         /// <summary>
         /// The int is sent to the service unchanged. Any check on it happens on the server.
         /// </summary>
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM GetSeferYonetimiYeniSeferSabitlerSecim(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int operatorFirma) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM GetSeferYonetimiYeniSeferSabitlerSecim(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int operatorFirma) {
             return base.Channel.GetSeferYonetimiYeniSeferSabitlerSecim(session, operatorFirma);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM> GetSeferYonetimiYeniSeferSabitlerSecimAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int operatorFirma) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM> GetSeferYonetimiYeniSeferSabitlerSecimAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int operatorFirma) {
             return base.Channel.GetSeferYonetimiYeniSeferSabitlerSecimAsync(session, operatorFirma);
         }
         
         /// <summary>
         /// Returns the trip as it was saved. Use the returned object rather than the one passed in.
         /// </summary>
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER SaveSefer(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER sefer) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER SaveSefer(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER sefer) {
             return base.Channel.SaveSefer(session, sefer);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER> SaveSeferAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER sefer) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER> SaveSeferAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER sefer) {
             return base.Channel.SaveSeferAsync(session, sefer);
         }
         
@@ -169,11 +169,11 @@ namespace GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi {
         /// Saves many trips in one call and returns one bool for the whole batch. Compare
         /// SaveSefer, which returns each saved record.
         /// </summary>
-        public bool SaveSeferler(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER[] seferler) {
+        public bool SaveSeferler(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER[] seferler) {
             return base.Channel.SaveSeferler(session, seferler);
         }
         
-        public System.Threading.Tasks.Task<bool> SaveSeferlerAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER[] seferler) {
+        public System.Threading.Tasks.Task<bool> SaveSeferlerAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER[] seferler) {
             return base.Channel.SaveSeferlerAsync(session, seferler);
         }
         
@@ -182,62 +182,62 @@ namespace GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi {
         /// return type. Only the operation name tells them apart, so a caller must pick the correct
         /// method by name.
         /// </summary>
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_SIPARIS_SABITLER GetSeferSiparisSabitler(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int bolgeID) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_SIPARIS_SABITLER GetSeferSiparisSabitler(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int bolgeID) {
             return base.Channel.GetSeferSiparisSabitler(session, bolgeID);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_SIPARIS_SABITLER> GetSeferSiparisSabitlerAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int bolgeID) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_SIPARIS_SABITLER> GetSeferSiparisSabitlerAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int bolgeID) {
             return base.Channel.GetSeferSiparisSabitlerAsync(session, bolgeID);
         }
         
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_SIPARIS_SABITLER GetSeferSiparisSabitlerPlanlananlar(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int bolgeID) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_SIPARIS_SABITLER GetSeferSiparisSabitlerPlanlananlar(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int bolgeID) {
             return base.Channel.GetSeferSiparisSabitlerPlanlananlar(session, bolgeID);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_SIPARIS_SABITLER> GetSeferSiparisSabitlerPlanlananlarAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int bolgeID) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_SIPARIS_SABITLER> GetSeferSiparisSabitlerPlanlananlarAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int bolgeID) {
             return base.Channel.GetSeferSiparisSabitlerPlanlananlarAsync(session, bolgeID);
         }
         
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_MAP_BOLGE[] GetSeferSiparisSevkYerleri(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int tesisKodu) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_MAP_BOLGE[] GetSeferSiparisSevkYerleri(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int tesisKodu) {
             return base.Channel.GetSeferSiparisSevkYerleri(session, tesisKodu);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_MAP_BOLGE[]> GetSeferSiparisSevkYerleriAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int tesisKodu) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_MAP_BOLGE[]> GetSeferSiparisSevkYerleriAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int tesisKodu) {
             return base.Channel.GetSeferSiparisSevkYerleriAsync(session, tesisKodu);
         }
         
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SIPARISLER SaveSeferSiparis(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SIPARISLER seferSiparis) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SIPARISLER SaveSeferSiparis(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SIPARISLER seferSiparis) {
             return base.Channel.SaveSeferSiparis(session, seferSiparis);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SIPARISLER> SaveSeferSiparisAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SIPARISLER seferSiparis) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SIPARISLER> SaveSeferSiparisAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SIPARISLER seferSiparis) {
             return base.Channel.SaveSeferSiparisAsync(session, seferSiparis);
         }
         
         /// <summary>
         /// Batch save with a single bool result, in the same pattern as SaveSeferler.
         /// </summary>
-        public bool SaveSeferSiparisler(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SIPARISLER[] seferSiparisler) {
+        public bool SaveSeferSiparisler(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SIPARISLER[] seferSiparisler) {
             return base.Channel.SaveSeferSiparisler(session, seferSiparisler);
         }
         
-        public System.Threading.Tasks.Task<bool> SaveSeferSiparislerAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SIPARISLER[] seferSiparisler) {
+        public System.Threading.Tasks.Task<bool> SaveSeferSiparislerAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SIPARISLER[] seferSiparisler) {
             return base.Channel.SaveSeferSiparislerAsync(session, seferSiparisler);
         }
         
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_SEVKIYAT_SABITLER GetSeferSevkiyatSabitler(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int seferId) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_SEVKIYAT_SABITLER GetSeferSevkiyatSabitler(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int seferId) {
             return base.Channel.GetSeferSevkiyatSabitler(session, seferId);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_SEVKIYAT_SABITLER> GetSeferSevkiyatSabitlerAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int seferId) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_SEVKIYAT_SABITLER> GetSeferSevkiyatSabitlerAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int seferId) {
             return base.Channel.GetSeferSevkiyatSabitlerAsync(session, seferId);
         }
         
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR SaveSeferSevkiyat(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR seferSevkiyat) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR SaveSeferSevkiyat(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR seferSevkiyat) {
             return base.Channel.SaveSeferSevkiyat(session, seferSevkiyat);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR> SaveSeferSevkiyatAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR seferSevkiyat) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR> SaveSeferSevkiyatAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR seferSevkiyat) {
             return base.Channel.SaveSeferSevkiyatAsync(session, seferSevkiyat);
         }
         
@@ -245,11 +245,11 @@ namespace GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi {
         /// Both SaveSeferSevkiyatlar and SaveSeferSevkiyatToplu take an array of shipments. This
         /// one returns only a bool. Use the Toplu variant when the saved records are needed back.
         /// </summary>
-        public bool SaveSeferSevkiyatlar(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR[] seferSevkiyatlar) {
+        public bool SaveSeferSevkiyatlar(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR[] seferSevkiyatlar) {
             return base.Channel.SaveSeferSevkiyatlar(session, seferSevkiyatlar);
         }
         
-        public System.Threading.Tasks.Task<bool> SaveSeferSevkiyatlarAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR[] seferSevkiyatlar) {
+        public System.Threading.Tasks.Task<bool> SaveSeferSevkiyatlarAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR[] seferSevkiyatlar) {
             return base.Channel.SaveSeferSevkiyatlarAsync(session, seferSevkiyatlar);
         }
         
@@ -257,11 +257,11 @@ namespace GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi {
         /// Returns an array of saved shipments. The proxy does not guarantee that the returned
         /// array has the same order or length as the input.
         /// </summary>
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR[] SaveSeferSevkiyatToplu(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR[] seferSevkiyat) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR[] SaveSeferSevkiyatToplu(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR[] seferSevkiyat) {
             return base.Channel.SaveSeferSevkiyatToplu(session, seferSevkiyat);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR[]> SaveSeferSevkiyatTopluAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR[] seferSevkiyat) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR[]> SaveSeferSevkiyatTopluAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.SEFER_SEVKIYATLAR[] seferSevkiyat) {
             return base.Channel.SaveSeferSevkiyatTopluAsync(session, seferSevkiyat);
         }
         
@@ -269,11 +269,11 @@ namespace GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi {
         /// The request type is named COPLEX_OPTIMIZASYON_YUK_TAH, not COMPLEX. That name must match
         /// the contract exactly, so it must not be corrected here alone.
         /// </summary>
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_OPTIMIZASYON_SONUC GetOptimizasyon(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COPLEX_OPTIMIZASYON_YUK_TAH data) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_OPTIMIZASYON_SONUC GetOptimizasyon(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COPLEX_OPTIMIZASYON_YUK_TAH data) {
             return base.Channel.GetOptimizasyon(session, data);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_OPTIMIZASYON_SONUC> GetOptimizasyonAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COPLEX_OPTIMIZASYON_YUK_TAH data) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_OPTIMIZASYON_SONUC> GetOptimizasyonAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COPLEX_OPTIMIZASYON_YUK_TAH data) {
             return base.Channel.GetOptimizasyonAsync(session, data);
         }
         
@@ -281,19 +281,19 @@ namespace GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi {
         /// An empty or null id array is sent as is. What comes back in that case is up to the
         /// service.
         /// </summary>
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_OPTIMIZASYON_BOLGE[] GetBolgeler(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int[] bolgeIdler) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_OPTIMIZASYON_BOLGE[] GetBolgeler(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int[] bolgeIdler) {
             return base.Channel.GetBolgeler(session, bolgeIdler);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_OPTIMIZASYON_BOLGE[]> GetBolgelerAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int[] bolgeIdler) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_OPTIMIZASYON_BOLGE[]> GetBolgelerAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int[] bolgeIdler) {
             return base.Channel.GetBolgelerAsync(session, bolgeIdler);
         }
         
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_HAKEDIS_SABITLER GetHakedisSabitler(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_HAKEDIS_SABITLER GetHakedisSabitler(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session) {
             return base.Channel.GetHakedisSabitler(session);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_HAKEDIS_SABITLER> GetHakedisSabitlerAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_HAKEDIS_SABITLER> GetHakedisSabitlerAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session) {
             return base.Channel.GetHakedisSabitlerAsync(session);
         }
         
@@ -302,11 +302,11 @@ namespace GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi {
         /// message larger. Messages past the binding's size limits fail with a communication error,
         /// and nothing is truncated.
         /// </summary>
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_HAKEDIS_SEFER[] GetHakedisSeferler(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int[] nakliyeciId, int[] bolgeId, System.DateTime ilkTarih, System.DateTime sonTarih, int operasyonId) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_HAKEDIS_SEFER[] GetHakedisSeferler(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int[] nakliyeciId, int[] bolgeId, System.DateTime ilkTarih, System.DateTime sonTarih, int operasyonId) {
             return base.Channel.GetHakedisSeferler(session, nakliyeciId, bolgeId, ilkTarih, sonTarih, operasyonId);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_HAKEDIS_SEFER[]> GetHakedisSeferlerAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int[] nakliyeciId, int[] bolgeId, System.DateTime ilkTarih, System.DateTime sonTarih, int operasyonId) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.CUSTOM_HAKEDIS_SEFER[]> GetHakedisSeferlerAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int[] nakliyeciId, int[] bolgeId, System.DateTime ilkTarih, System.DateTime sonTarih, int operasyonId) {
             return base.Channel.GetHakedisSeferlerAsync(session, nakliyeciId, bolgeId, ilkTarih, sonTarih, operasyonId);
         }
         
@@ -314,11 +314,11 @@ namespace GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi {
         /// The return type is named COMPLEX_HAKKEDIS_HAFTALIK_INCELEME, with a double K. The
         /// methods around it use HAKEDIS, so searching for the type name must use this spelling.
         /// </summary>
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_HAKKEDIS_HAFTALIK_INCELEME[] GetHakedisHaftalikInceleme(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int[] nakliyeciId, int[] bolgeId, System.DateTime ilkTarih, System.DateTime sonTarih, int operasyonId) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_HAKKEDIS_HAFTALIK_INCELEME[] GetHakedisHaftalikInceleme(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int[] nakliyeciId, int[] bolgeId, System.DateTime ilkTarih, System.DateTime sonTarih, int operasyonId) {
             return base.Channel.GetHakedisHaftalikInceleme(session, nakliyeciId, bolgeId, ilkTarih, sonTarih, operasyonId);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_HAKKEDIS_HAFTALIK_INCELEME[]> GetHakedisHaftalikIncelemeAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int[] nakliyeciId, int[] bolgeId, System.DateTime ilkTarih, System.DateTime sonTarih, int operasyonId) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_HAKKEDIS_HAFTALIK_INCELEME[]> GetHakedisHaftalikIncelemeAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int[] nakliyeciId, int[] bolgeId, System.DateTime ilkTarih, System.DateTime sonTarih, int operasyonId) {
             return base.Channel.GetHakedisHaftalikIncelemeAsync(session, nakliyeciId, bolgeId, ilkTarih, sonTarih, operasyonId);
         }
         
@@ -326,27 +326,27 @@ namespace GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi {
         /// The trip ids are long here, while seferId parameters elsewhere in this client are int.
         /// Ids read from the int-based calls widen to long without loss.
         /// </summary>
-        public bool SaveHakedis(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, long[] seferlerIdler, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.HAKEDIS hakedis) {
+        public bool SaveHakedis(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, long[] seferlerIdler, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.HAKEDIS hakedis) {
             return base.Channel.SaveHakedis(session, seferlerIdler, hakedis);
         }
         
-        public System.Threading.Tasks.Task<bool> SaveHakedisAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, long[] seferlerIdler, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.HAKEDIS hakedis) {
+        public System.Threading.Tasks.Task<bool> SaveHakedisAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, long[] seferlerIdler, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.HAKEDIS hakedis) {
             return base.Channel.SaveHakedisAsync(session, seferlerIdler, hakedis);
         }
         
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.OTOMASYON_GUNCEL[] GetOtomasyonGuncel(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.OTOMASYON_GUNCEL[] GetOtomasyonGuncel(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session) {
             return base.Channel.GetOtomasyonGuncel(session);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.OTOMASYON_GUNCEL[]> GetOtomasyonGuncelAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.OTOMASYON_GUNCEL[]> GetOtomasyonGuncelAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session) {
             return base.Channel.GetOtomasyonGuncelAsync(session);
         }
         
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_ATS_DETAY GetSeferAtsDetay(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int seferID) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_ATS_DETAY GetSeferAtsDetay(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int seferID) {
             return base.Channel.GetSeferAtsDetay(session, seferID);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_ATS_DETAY> GetSeferAtsDetayAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, int seferID) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_SEFER_ATS_DETAY> GetSeferAtsDetayAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, int seferID) {
             return base.Channel.GetSeferAtsDetayAsync(session, seferID);
         }
         
@@ -354,11 +354,11 @@ namespace GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi {
         /// The kilit value is sent as an int. Its meaning is decided on the server, and this client
         /// places no limit on its range.
         /// </summary>
-        public bool SaveSeferKilitle(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, long[] seferlerIdler, int kilit) {
+        public bool SaveSeferKilitle(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, long[] seferlerIdler, int kilit) {
             return base.Channel.SaveSeferKilitle(session, seferlerIdler, kilit);
         }
         
-        public System.Threading.Tasks.Task<bool> SaveSeferKilitleAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, long[] seferlerIdler, int kilit) {
+        public System.Threading.Tasks.Task<bool> SaveSeferKilitleAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, long[] seferlerIdler, int kilit) {
             return base.Channel.SaveSeferKilitleAsync(session, seferlerIdler, kilit);
         }
         
@@ -367,11 +367,11 @@ namespace GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi {
         /// message size limit or its timeout. When that happens the whole call fails, and no part
         /// of the import is saved by the client.
         /// </summary>
-        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_DAT_HASILAT_SONUC SaveDatHasilatImport(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_DAT_HASILAT_IMPORT_SEFERLER[] seferler) {
+        public GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_DAT_HASILAT_SONUC SaveDatHasilatImport(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_DAT_HASILAT_IMPORT_SEFERLER[] seferler) {
             return base.Channel.SaveDatHasilatImport(session, seferler);
         }
         
-        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_DAT_HASILAT_SONUC> SaveDatHasilatImportAsync(GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_DAT_HASILAT_IMPORT_SEFERLER[] seferler) {
+        public System.Threading.Tasks.Task<GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_DAT_HASILAT_SONUC> SaveDatHasilatImportAsync(GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY.LsSession session, GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi.COMPLEX_DAT_HASILAT_IMPORT_SEFERLER[] seferler) {
             return base.Channel.SaveDatHasilatImportAsync(session, seferler);
         }
     }
