@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace GalteNor.SiparisYonetimi
 {
-    static class Program
+    public static class Program
     {
         /// <summary>
         /// The program's main window: the trip screen and the internal trips screen, a tab each.
@@ -21,6 +21,9 @@ namespace GalteNor.SiparisYonetimi
         [STAThread]
         static void Main()
         {
+            // Under Mono a WCF call made on the UI thread waits on its reply, which Mono's HTTP
+            // client would hand to this context: without it the call completes.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(AnaPencere());

@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi;
+using GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY;
 using GalteNor.Sabitler;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -54,7 +55,7 @@ namespace GalteNor.SiparisYonetimi
                 // Setting the slider raises ZoomTrackBarControl1_EditValueChanged, which
                 // highlights and centres the matching pin. FindIndex returns the first point with
                 // the same TARIH.
-                zoomTrackBarControl1.EditValue = _seferAts.TAKIP_VERI.FindIndex(x => x.TARIH == _takip.TARIH);
+                zoomTrackBarControl1.EditValue = Array.FindIndex(_seferAts.TAKIP_VERI, x => x.TARIH == _takip.TARIH);
             }
         }
 

@@ -7,8 +7,8 @@ using DevExpress.XtraBars;
 using GalteNor.Sabitler;
 using System.Linq;
 using GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi;
+using GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY;
 using System.ServiceModel;
-using DevExpress.XtraGrid.Repository;
 #endregion
 
 namespace GalteNor.SiparisYonetimi

@@ -6,6 +6,7 @@ using System.Linq;
 using System.ServiceModel;
 using System.Windows.Forms;
 using GalteNor.SiparisYonetimi.ServiceReferenceSiparisYonetimi;
+using GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY;
 using System.Data;
 using GalteNor.Sabitler;
 using DevExpress.XtraBars;
@@ -97,7 +98,7 @@ namespace GalteNor.SiparisYonetimi
                             // Display names are looked up from the combo data sources so the
                             // service receives names along with the IDs.
                             s.BOLGE_ADI = s.BOLGE_ID.HasValue
-                                ? ((CUSTOM_SEFER_BOLGELER[]) cmbBolge.DataSource).Where(x => x.BOLGE_ID == s.BOLGE_ID)
+                                ? ((CUSTOM_SEFER_BOLGELER[]) cmbBolge.DataSource).Where(x => x.ID == s.BOLGE_ID)
                                     .ToArray()[0].BOLGE_ADI
                                 : "";
 
@@ -109,14 +110,14 @@ namespace GalteNor.SiparisYonetimi
                             s.NAKLIYECI_ID = saveList[i].NAKLIYECI_ID;
                             s.NAKLIYECI_ADI = s.NAKLIYECI_ID.HasValue
                                 ? ((CUSTOM_SEFER_NAKLIYECILER[]) cmbNakliyeci.DataSource)
-                                .Where(x => x.CARI_ID == s.NAKLIYECI_ID).ToArray()[0].UNVAN
+                                .Where(x => x.ID == s.NAKLIYECI_ID).ToArray()[0].UNVAN
                                 : "";
 
                             s.SEFER_NO = saveList[i].SEFER_NO;
                             s.TERMINAL_ID = saveList[i].TERMINAL_ID;
                             s.TERMINAL_ADI = s.TERMINAL_ID.HasValue
                                 ? ((CUSTOM_MAP_BOLGE_TERMINALLER[]) cmbTerminal.DataSource)
-                                .Where(x => x.TERMINAL_ID == s.TERMINAL_ID).ToArray()[0].ADI
+                                .Where(x => x.ID == s.TERMINAL_ID).ToArray()[0].ADI
                                 : "";
 
                             s.TERMINAL_IRSALIYE_NO = saveList[i].TERMINAL_IRSALIYE_NO;
@@ -398,6 +399,7 @@ namespace GalteNor.SiparisYonetimi
             // operation and the two date pickers.
             if (cmbVOperasyon.EditValue != null)
             {
+                FormuSifirla();
                 CUSTOM_SEFER[] seferler = WebServis.myServis.GetCustomSefer(new LsSession()
                 {
                     SESSION_ID = WebServis.session
@@ -441,6 +443,7 @@ namespace GalteNor.SiparisYonetimi
                     LsSession session = new LsSession();
                     session.SESSION_ID = WebServis.session;
                     var altFormlar = WebServis.myServis.GetCustomSeferAltFormlar(session, seferID);
+                    SabitleriYukleSecim();
                     // A null order list clears the order grid and drops its table, so the order
                     // undo button then does nothing.
                     if (altFormlar.SIPARISLER != null)

@@ -7,13 +7,13 @@ namespace GalteNor.SiparisYonetimi
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using MirolorFramework.CacheManager;
-    using DevExpress.Data;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraMap;
     using DevExpress.XtraSplashScreen;
     using ServiceReferenceSiparisYonetimi;
+    using ServiceReferenceIxdetecLSY;
 
     public partial class SeferYonetimi : UserControl
     {
@@ -190,7 +190,7 @@ namespace GalteNor.SiparisYonetimi
         {
             // Clearing _seferAts together with the map layers keeps the stored routes and the
             // drawn markers from getting out of step.
-            this._seferAts = (List<MENZILLER>)null;
+            this._seferAts = null;
             // Layers 1 to 3 are emptied. Layer 0 is left untouched.
             InformationLayer layer4 = (InformationLayer)this.mapControl1.Layers[1];
             InformationLayer layer5 = (InformationLayer)this.mapControl1.Layers[2];

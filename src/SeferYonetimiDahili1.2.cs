@@ -3,16 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using System.Data.SqlClient;
-using DevExpress.XtraEditors;
 using GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY;
 using GalteNor.Sabitler;
 using GalteNor.SiparisYonetimi.LYS_CS;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using System.Diagnostics.Eventing.Reader;
-using System.Runtime.CompilerServices;
 
 namespace GalteNor.SiparisYonetimi
 {

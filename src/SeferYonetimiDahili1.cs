@@ -2,25 +2,18 @@ namespace GalteNor.SiparisYonetimi
 {
     using GalteNor.Sabitler;
     using GalteNor.SiparisYonetimi.ServiceReferenceIxdetecLSY;
-    using DevExpress.Data;
-    using DevExpress.Data.Filtering;
-    using DevExpress.Utils;
     using DevExpress.XtraBars;
     using DevExpress.XtraBars.Navigation;
     using DevExpress.XtraBars.Ribbon;
-    using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraMap;
     using DevExpress.XtraSplashScreen;
     using DevExpress.XtraTab;
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel;
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
@@ -309,6 +302,11 @@ namespace GalteNor.SiparisYonetimi
         }
         private void BtnHarcirahSorgu_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DataRow dataRow = this.gridVseferler.GetDataRow(this.gridVseferler.FocusedRowHandle);
+            if (dataRow != null)
+            {
+                GetYolAvaslari((int)dataRow["ID"]);
+            }
         }
         /// <summary>
         /// Sends only the unsaved per-diem rows of the focused trip. It does nothing when no trip

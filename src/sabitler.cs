@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace GalteNor.Sabitler
 {
@@ -59,6 +60,14 @@ namespace GalteNor.Sabitler
                 list.Add(item);
             }
             return list;
+        }
+
+        /// <summary>
+        /// Fits the view's column widths to their contents.
+        /// </summary>
+        public static void GridViewBestFit(this GridView view)
+        {
+            view.BestFitColumns();
         }
     }
 }

@@ -1,3 +1,5 @@
+extern alias sunucu;
+
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -25,6 +27,8 @@ namespace GalteNor.SiparisYonetimi.Tests
 
         static TestOrtami()
         {
+            // As in Program.Main: WCF replies must not wait for the blocked UI thread.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Thread arayuz = new Thread(() => { foreach (Action is_ in kuyruk.GetConsumingEnumerable()) is_(); });
             arayuz.IsBackground = true;
             arayuz.SetApartmentState(ApartmentState.STA);
@@ -48,7 +52,7 @@ namespace GalteNor.SiparisYonetimi.Tests
             if (hata != null) ExceptionDispatchInfo.Capture(hata).Throw();
         }
 
-        private readonly StandInServer.Sunucu sunucu;
+        private readonly sunucu::StandInServer.Sunucu sunucu;
         private readonly System.Windows.Forms.Timer cevaplayici;
         private readonly HashSet<Form> gorulen = new HashSet<Form>();
 
@@ -59,7 +63,7 @@ namespace GalteNor.SiparisYonetimi.Tests
         private TestOrtami()
         {
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
-            sunucu = new StandInServer.Sunucu(ConfigurationManager.AppSettings["ServisAdresi"]);
+            sunucu = new sunucu::StandInServer.Sunucu(ConfigurationManager.AppSettings["ServisAdresi"]);
             cevaplayici = new System.Windows.Forms.Timer { Interval = 50 };
             cevaplayici.Tick += Cevapla;
             cevaplayici.Start();
