@@ -321,8 +321,8 @@ namespace GalteNor.SiparisYonetimi
                 {
                     return;
                 }
-                (this.gridSiparisler.FocusedView as ColumnView).CloseEditor();
-                (this.gridSiparisler.FocusedView as ColumnView).UpdateCurrentRow();
+                (this.gridYolAvasi.FocusedView as ColumnView).CloseEditor();
+                (this.gridYolAvasi.FocusedView as ColumnView).UpdateCurrentRow();
                 // GetChanges returns null when nothing was edited. In that case no service call is
                 // made and no message is shown.
                 using (DataTable changes = this._dtYolAvanslari.GetChanges())
@@ -465,8 +465,8 @@ namespace GalteNor.SiparisYonetimi
             {
                 return;
             }
-            (this.gridSeferler.FocusedView as ColumnView).CloseEditor();
-            (this.gridSeferler.FocusedView as ColumnView).UpdateCurrentRow();
+            (this.gridYolAvasi.FocusedView as ColumnView).CloseEditor();
+            (this.gridYolAvasi.FocusedView as ColumnView).UpdateCurrentRow();
             this._dtYolAvanslari.RejectChanges();
             // The grid is refreshed so the restored values and colours show.
             gridYolAvasi.RefreshDataSource();

@@ -139,6 +139,13 @@ namespace GalteNor.SiparisYonetimi.Tests
                 Assert.Null(harcirahlar.GetChanges());
                 Assert.Equal(DBNull.Value, harcirahlar.Rows[0]["IPTAL_TARIHI"]);
                 Assert.Equal(Color.Black, Renk(gorunum, 0));
+
+                // An amount still in its cell is undone too: leaving the cell afterwards brings nothing back.
+                HucreyeYaz(o, ekran, 1, "Tutar TL", "999");
+                TestOrtami.Alan<BarButtonItem>(ekran, "btnGeriAlYolAvanslari").PerformClick();
+                Izgara(ekran, "gridYolAvasi").EndEdit();
+                Assert.Equal(1500.0, harcirahlar.Rows[1]["TUTAR_TL"]);
+                Assert.Null(harcirahlar.GetChanges());
             });
         }
 

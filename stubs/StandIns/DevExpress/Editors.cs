@@ -126,7 +126,9 @@ namespace DevExpress.Utils
             DataRow satir = oge as DataRow;
             if (satir != null)
             {
-                satir[alan] = deger ?? DBNull.Value;
+                // An edit that leaves the value as it was leaves the row unchanged.
+                if (!Esit(satir[alan], deger))
+                    satir[alan] = deger ?? DBNull.Value;
                 return;
             }
             PropertyDescriptor ozellik = TypeDescriptor.GetProperties(oge).Find(alan, false);

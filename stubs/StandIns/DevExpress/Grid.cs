@@ -566,7 +566,7 @@ namespace DevExpress.XtraGrid
 
         private void Tablo_RowChanged(object sender, DataRowChangeEventArgs e)
         {
-            if (e.Action == DataRowAction.Change)
+            if (e.Action == DataRowAction.Change || e.Action == DataRowAction.Commit)
                 Izgara.Invalidate();
             else
                 SatirlariKur();
@@ -601,6 +601,8 @@ namespace DevExpress.XtraGrid
             {
                 DataGridViewColumn sutun = kolon.ColumnEdit is RepositoryItemCheckEdit || kolon.ColumnEdit == null && AlanTipi(kolon.FieldName) == typeof(bool)
                     ? (DataGridViewColumn)new DataGridViewCheckBoxColumn()
+                    : kolon.ColumnEdit is RepositoryItemPictureEdit
+                    ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom }
                     : new DataGridViewTextBoxColumn();
                 sutun.HeaderText = kolon.Caption ?? kolon.FieldName;
                 sutun.Width = kolon.Width;
@@ -738,6 +740,11 @@ namespace DevExpress.XtraGrid
             if (Izgara.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
             {
                 e.Value = Veri.Dogru(Veri.Deger(oge, kolon.FieldName));
+            }
+            else if (Izgara.Columns[e.ColumnIndex] is DataGridViewImageColumn)
+            {
+                byte[] resim = Veri.Deger(oge, kolon.FieldName) as byte[];
+                e.Value = resim == null ? null : Image.FromStream(new System.IO.MemoryStream(resim));
             }
             else if (oge != null)
             {
