@@ -5,6 +5,8 @@ using System.Configuration;
 using System.IO;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
 using System.Threading;
 
 namespace StandInServer
@@ -37,7 +39,7 @@ namespace StandInServer
             // Exact: listen on the address's own host (127.0.0.1), not on every interface.
             http.HostNameComparisonMode = HostNameComparisonMode.Exact;
             ServiceHost host = new ServiceHost(servis, adres);
-            host.AddServiceEndpoint(sozlesme, new CustomBinding(new BinaryMessageEncodingBindingElement(), http), "");
+            host.AddServiceEndpoint(sozlesme, new CustomBinding(new BinaryMessageEncodingBindingElement(), http), "").Behaviors.Add(new BaglantiKapat());
             host.Open();
             return host;
         }
@@ -47,6 +49,32 @@ namespace StandInServer
             foreach (ServiceHost host in _hostlar)
                 host.Close();
         }
+    }
+
+    /// <summary>
+    /// Answers every reply with "Connection: close": Mono's listener closes an idle connection after 15 s,
+    /// under a client that still holds it for reuse, and a call sent just then fails.
+    /// </summary>
+    internal sealed class BaglantiKapat : IEndpointBehavior, IDispatchMessageInspector
+    {
+        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)
+        {
+            endpointDispatcher.DispatchRuntime.MessageInspectors.Add(this);
+        }
+
+        public void BeforeSendReply(ref Message reply, object correlationState)
+        {
+            object ozellik;
+            HttpResponseMessageProperty http = reply.Properties.TryGetValue(HttpResponseMessageProperty.Name, out ozellik)
+                ? (HttpResponseMessageProperty)ozellik : new HttpResponseMessageProperty();
+            http.Headers["Connection"] = "close";
+            reply.Properties[HttpResponseMessageProperty.Name] = http;
+        }
+
+        public object AfterReceiveRequest(ref Message request, IClientChannel channel, InstanceContext instanceContext) { return null; }
+        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
+        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime) { }
+        public void Validate(ServiceEndpoint endpoint) { }
     }
 
     public static class Program

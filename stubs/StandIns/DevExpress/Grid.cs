@@ -584,6 +584,8 @@ namespace DevExpress.XtraGrid
         private void KolonlariKur()
         {
             _yukleniyor = true;
+            // Cleared first: with no room to show a row, Mono fails moving a lower current cell while it removes rows.
+            Izgara.CurrentCell = null;
             Izgara.RowCount = 0;
             Izgara.Columns.Clear();
             _yukleniyor = false;
