@@ -160,28 +160,39 @@ namespace GalteNor.SiparisYonetimi
 
         private void BtnHaritadaGoster_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            ShowWaitForm("Yükleniyor...");
+            // A failure (no trip focused, or the service call) shows one generic error, and the
+            // wait form is closed in every case.
+            try
+            {
+                ShowWaitForm("Yükleniyor...");
 
-            HaritaTemizle();
+                HaritaTemizle();
 
-            DataRow _dr = gridVseferler.GetDataRow(gridVseferler.FocusedRowHandle);
+                DataRow _dr = gridVseferler.GetDataRow(gridVseferler.FocusedRowHandle);
 
-            // This needs a focused trip row. It loads the track points, stops and sites of that
-            // trip.
-            _seferAts = WebServis.myServis.GetSeferAtsDetay(new LsSession { SESSION_ID = WebServis.session }, Convert.ToInt32(_dr["ID"]));
+                // This needs a focused trip row. It loads the track points, stops and sites of that
+                // trip.
+                _seferAts = WebServis.myServis.GetSeferAtsDetay(new LsSession { SESSION_ID = WebServis.session }, Convert.ToInt32(_dr["ID"]));
 
-            txtSeferId.Text = "Sefer ID: " + _dr["ID"].ToString();
-            txtPlaka.Text = _dr["KAMYON_CEKICI_PLAKA"].ToString();
+                txtSeferId.Text = "Sefer ID: " + _dr["ID"].ToString();
+                txtPlaka.Text = _dr["KAMYON_CEKICI_PLAKA"].ToString();
             
-            // Each layer is drawn to match its checkbox, so a newly shown trip keeps the user's
-            // current layer choices.
-            haritaRoute((bool)chkAracKonumlari.EditValue);
-            haritaDuraklama((bool)chkDuraklamalar.EditValue);
-            haritaTesisler((bool)chkSeferdekiTesisler.EditValue);
+                // Each layer is drawn to match its checkbox, so a newly shown trip keeps the user's
+                // current layer choices.
+                haritaRoute((bool)chkAracKonumlari.EditValue);
+                haritaDuraklama((bool)chkDuraklamalar.EditValue);
+                haritaTesisler((bool)chkSeferdekiTesisler.EditValue);
 
-            mapControl1.Refresh();
-
-            CloseWaitForm();
+                mapControl1.Refresh();
+            }
+            catch
+            {
+                MessageBox.Show("Hata oluştu...", "Hata !!!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                CloseWaitForm();
+            }
         }
 
         private void haritaRoute(bool goster)
@@ -196,7 +207,9 @@ namespace GalteNor.SiparisYonetimi
 
                     // Pins are added in TARIH order, so a slider value of n addresses the n-th
                     // item of this layer. For example, 120 points give a slider range of 0 to 119.
-                    var takip = _seferAts.TAKIP_VERI.OrderBy(x => x.TARIH).ToArray();
+                    // The points are kept in that order, so the slider's details and FindIndex
+                    // read the same point as the pin.
+                    var takip = _seferAts.TAKIP_VERI = _seferAts.TAKIP_VERI.OrderBy(x => x.TARIH).ToArray();
                     for (int i = 0; i < takip.Length; ++i)
                     {
                         MapPushpin routePin = new MapPushpin
@@ -381,6 +394,12 @@ namespace GalteNor.SiparisYonetimi
                 SESSION_ID = WebServis.session
             };
             bool kayit = WebServis.myServis.SaveSeferSevkiyatlar(session, _liste.ToArray());
+            // A refused save changes nothing, and the pending edits stay.
+            if (!kayit)
+            {
+                MessageBox.Show("Hata oluştu !!!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // Marks every row as unchanged so the saved values no longer count as pending edits.
             _dtSevkiyatlar.AcceptChanges();
             gridSevkiyatlar.RefreshDataSource();

@@ -69,6 +69,11 @@ namespace GalteNor.SiparisYonetimi
                             _svkMs[x].IPTAL_TARIHI = DateTime.Now;
                         }
                         SEFER_SEVKIYATLAR[] sonuc = WebServis.myServis.SaveSeferSevkiyatToplu(new LsSession() { SESSION_ID = WebServis.session }, _svkMs.ToArray());
+                        if (sonuc == null)
+                        {
+                            MessageBox.Show("Hata oluştu !!!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            return;
+                        }
                         this.gridSevkiyatlar.DataSource = null;
                         Sabitler.sabitler.GridViewBestFit(this.gridVsevkiyatlar);
 
@@ -119,6 +124,11 @@ namespace GalteNor.SiparisYonetimi
                         }
 
                         SEFER_SEVKIYATLAR[] sonuc = WebServis.myServis.SaveSeferSevkiyatToplu(new LsSession() { SESSION_ID = WebServis.session }, _svkMs.ToArray());
+                        if (sonuc == null)
+                        {
+                            MessageBox.Show("Hata oluştu !!!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            return;
+                        }
                         this.gridSevkiyatlar.DataSource = null;
                         Sabitler.sabitler.GridViewBestFit(this.gridVsevkiyatlar);
 
@@ -160,14 +170,14 @@ namespace GalteNor.SiparisYonetimi
                     // trip row. Otherwise it comes from the departure order's arrival km, then the
                     // old leg's departure km, then 0.
                     svk.CIKIS_KM = op.CIKIS_SIPARIS_ID == -1 && dr["YUKLEME_KM"] != DBNull.Value ? (int?)dr["YUKLEME_KM"] : _cikisSip != null ? _cikisSip.VARIS_KM : _cikisVeri1 != null ? _cikisVeri1.CIKIS_KM : 0;
-                    svk.CIKIS_TARIHI = op.CIKIS_SIPARIS_ID == -1 && dr["YUKLEME_KM"] != DBNull.Value ? (DateTime?)dr["YUKLEME_TARIHI"] : _cikisSip != null ? _cikisSip.TAHLIYE_TARIHI : _cikisVeri1 != null ? _cikisVeri1.CIKIS_TARIHI : null;
+                    svk.CIKIS_TARIHI = op.CIKIS_SIPARIS_ID == -1 && dr["YUKLEME_KM"] != DBNull.Value ? dr["YUKLEME_TARIHI"] as DateTime? : _cikisSip != null ? _cikisSip.TAHLIYE_TARIHI : _cikisVeri1 != null ? _cikisVeri1.CIKIS_TARIHI : null;
                     svk.CIKIS_TESIS_ADI = op.CIKIS_BOLGE_ADI;
                     svk.CIKIS_TESIS_ID = op.CIKIS_BOLGE_ID;
                     svk.VARIS_SIPARIS_ID = op.VARIS_SIPARIS_ID;
                     svk.VARIS_KM = op.VARIS_SIPARIS_ID == -2 && dr["DONUS_KM"] != DBNull.Value ? (int?)dr["DONUS_KM"] : _varisSip != null ? _varisSip.VARIS_KM : _onaVeri != null ? _onaVeri.VARIS_KM : 0;
                     // The trip's return date is used only when DONUS_KM is present and nonzero,
                     // while the km above needs it only to be present.
-                    svk.VARIS_TARIHI = op.VARIS_SIPARIS_ID == -2 && dr["DONUS_KM"] != DBNull.Value && (int)dr["DONUS_KM"] != 0 ? (DateTime?)dr["DONUS_TARIHI"] : _varisSip != null ? _varisSip.TAHLIYE_TARIHI : _onaVeri != null ? _onaVeri.VARIS_TARIHI : null;
+                    svk.VARIS_TARIHI = op.VARIS_SIPARIS_ID == -2 && dr["DONUS_KM"] != DBNull.Value && (int)dr["DONUS_KM"] != 0 ? dr["DONUS_TARIHI"] as DateTime? : _varisSip != null ? _varisSip.TAHLIYE_TARIHI : _onaVeri != null ? _onaVeri.VARIS_TARIHI : null;
                     svk.VARIS_TESIS_ADI = op.VARIS_BOLGE_ADI;
                     svk.VARIS_TESIS_ID = op.VARIS_BOLGE_ID;
                     svk.KAMYON_CEKICI_ID = dr["KAMYON_CEKICI_ID"] != DBNull.Value ? (int?)dr["KAMYON_CEKICI_ID"] : 0;
@@ -186,9 +196,9 @@ namespace GalteNor.SiparisYonetimi
                     svk.SEVKIYAT_KM_IHLAL_NOT = _cikisVeri2 != null ? _cikisVeri2.SEVKIYAT_KM_IHLAL_NOT : "";
                     _sevkYeni.Add(svk);
                 }
-                // The old legs are stamped cancelled and saved before the new ones are saved. If
-                // the next save returns null, the trip keeps only cancelled legs until
-                // optimization runs again.
+                // The old legs are stamped cancelled and saved before the new ones are saved. A
+                // refused cancel stops here. If the next save returns null, the trip keeps only
+                // cancelled legs until optimization runs again.
                 if (_svkMs != null)
                 {
                     for (int x = 0; x < _svkMs.Count; x++)
@@ -196,6 +206,11 @@ namespace GalteNor.SiparisYonetimi
                         _svkMs[x].IPTAL_TARIHI = DateTime.Now;
                     }
                     SEFER_SEVKIYATLAR[] sonuc = WebServis.myServis.SaveSeferSevkiyatToplu(new LsSession() { SESSION_ID = WebServis.session }, _svkMs.ToArray());
+                    if (sonuc == null)
+                    {
+                        MessageBox.Show("Hata oluştu !!!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
 
 
                 }
@@ -231,7 +246,11 @@ namespace GalteNor.SiparisYonetimi
                     }
                     i++;
                 }
-                WebServis.myServis.SaveSeferSiparisler(new LsSession() { SESSION_ID = WebServis.session }, _sipMs.ToArray());
+                if (!WebServis.myServis.SaveSeferSiparisler(new LsSession() { SESSION_ID = WebServis.session }, _sipMs.ToArray()))
+                {
+                    MessageBox.Show("Hata oluştu !!!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
 
                 this.SiparisleriYukle();
             }
@@ -309,6 +328,12 @@ namespace GalteNor.SiparisYonetimi
                         LsSession ls = new LsSession();
                         ls.SESSION_ID = WebServis.session;
                         bool sonuc = WebServis.myServis.SaveSeferSiparisler(ls, arrSiparis);
+                        // A refused save keeps the edits pending, so they can be saved again or undone.
+                        if (!sonuc)
+                        {
+                            MessageBox.Show("Hata oluştu !!!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                         // Marks the rows as unchanged so the unsaved-changes check in optimization
                         // lets it run.
                         _dtSiparisler.AcceptChanges();
@@ -346,6 +371,13 @@ namespace GalteNor.SiparisYonetimi
                         LsSession ls = new LsSession();
                         ls.SESSION_ID = WebServis.session;
                         bool sonuc = WebServis.myServis.SaveSeferSevkiyatlar(ls, arrSkv);
+                        // A refused save keeps the edits pending, so they can be saved again or undone.
+                        if (!sonuc)
+                        {
+                            this.CloseWaitForm();
+                            MessageBox.Show("Hata oluştu !!!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                         // Marks the rows as unchanged so the unsaved-changes check in optimization
                         // lets it run.
                         this._dtSevkiyatlar.AcceptChanges();
@@ -358,6 +390,7 @@ namespace GalteNor.SiparisYonetimi
             }
             catch
             {
+                this.CloseWaitForm();
                 MessageBox.Show("Hata oluştu !!!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

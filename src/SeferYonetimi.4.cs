@@ -145,6 +145,12 @@ namespace GalteNor.SiparisYonetimi
                         LsSession session = new LsSession();
                         session.SESSION_ID = WebServis.session;
                         bool success = WebServis.myServis.SaveSeferler(session, seferList.ToArray());
+                        // A refused save keeps the edits pending, so they can be saved again or undone.
+                        if (!success)
+                        {
+                            MessageBox.Show("Hata oluştu !!!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
 
                         // AcceptChanges marks all rows as unchanged, so they lose the blue edited
                         // colour before the list is reloaded from the service.
@@ -425,9 +431,15 @@ namespace GalteNor.SiparisYonetimi
             try
             {
                 DataRow seferRow = (DataRow)gridVseferler.GetDataRow(gridVseferler.FocusedRowHandle);
+                // With no trip focused there is nothing to load.
+                if (seferRow == null)
+                {
+                    return;
+                }
                 // A locked trip is in reconciliation. The form is switched by formKitle and the
-                // user is warned, but the orders and shipments are still loaded for viewing.
-                if ((int) seferRow["KILITLE"] == 1)
+                // user is warned, but the orders and shipments are still loaded for viewing. A trip
+                // with no KILITLE value is not locked.
+                if (seferRow["KILITLE"] as int? == 1)
                 {
                     formKitle(false);
                     MessageBox.Show("Bu sefer, mutabakat aşamasında olduğu için değişiklik yapamazsınız", "Uyarı",
@@ -487,11 +499,16 @@ namespace GalteNor.SiparisYonetimi
                     }
 
                     // Photos and the log are bound only when there are entries. Otherwise those
-                    // grids are not touched.
+                    // grids are cleared, so they show nothing of the trip loaded before.
                     if (altFormlar.RESIMLER != null && altFormlar.RESIMLER.Length > 0)
                     {
                         _dtResimler = sabitler.ConvertToDataTable(altFormlar.RESIMLER);
                         gridResimler.DataSource = _dtResimler;
+                    }
+                    else
+                    {
+                        _dtResimler = null;
+                        gridResimler.DataSource = null;
                     }
 
                     if (altFormlar.SEFER_LOG != null && altFormlar.SEFER_LOG.Length > 0)
@@ -499,6 +516,11 @@ namespace GalteNor.SiparisYonetimi
                         _dtSeferLog = sabitler.ConvertToDataTable(altFormlar.SEFER_LOG);
                         gridSeferLog.DataSource = _dtSeferLog;
                         GalteNor.Sabitler.sabitler.GridViewBestFit(gridVseferLog);
+                    }
+                    else
+                    {
+                        _dtSeferLog = null;
+                        gridSeferLog.DataSource = null;
                     }
                 }
             }

@@ -302,6 +302,7 @@ namespace GalteNor.SiparisYonetimi
                     }
                 }
             }
+            reader.Close();
 
 
 
@@ -359,10 +360,10 @@ namespace GalteNor.SiparisYonetimi
 
         private void GridVsiparisler_MasterRowGetChildList(object sender, MasterRowGetChildListEventArgs e)
         {
-            // The row handle is used directly as an index into _dtSiparisler.Rows. The (long)
-            // unbox only works when the ID column holds Int64 values; an Int32 or DBNull cell
-            // throws InvalidCastException.
-            long id = (long)_dtSiparisler.Rows[e.RowHandle]["ID"];
+            // The row handle is the row's place among the rows shown (sorted or filtered), so the
+            // order is taken from the view. The (long) unbox only works when the ID column holds
+            // Int64 values; an Int32 or DBNull cell throws InvalidCastException.
+            long id = (long)((GridView)sender).GetDataRow(e.RowHandle)["ID"];
             GridView view = (GridView)sender;
             // Whatever GetSiparisYukDetaylari returns must implement IList, or this cast throws.
             // The child list is fetched each time a row is expanded, not cached here.
@@ -390,10 +391,14 @@ namespace GalteNor.SiparisYonetimi
         private void GridVseferler_RowClick(object sender, RowClickEventArgs e)
         {
             DataRow dr = gridVseferler.GetDataRow(gridVseferler.FocusedRowHandle);
-            // dr is null when no row is focused, for example on an empty grid, and KILITLE must be
-            // a non-null Int32 for the unbox to succeed. Only the value 1 locks the form; any
-            // other number unlocks it.
-            if ((int)dr["KILITLE"] == 1)
+            // dr is null when no data row is focused, for example on a group row or an empty grid:
+            // the form is left as it is. Only the value 1 locks the form; any other number, or no
+            // value, unlocks it.
+            if (dr == null)
+            {
+                return;
+            }
+            if (dr["KILITLE"] as int? == 1)
             {
                 // The form is locked before the modal warning is shown, so editing is already
                 // disabled while the message box blocks. The warning says the trip is in

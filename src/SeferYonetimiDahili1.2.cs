@@ -79,9 +79,9 @@ namespace GalteNor.SiparisYonetimi
 
 
                         }
-                        // Both driver combos get the same list instance, so under one
-                        // BindingContext they share a currency manager and their selections move
-                        // together.
+                        // Both driver lookups get the same list instance. They are grid-column
+                        // editors, so each cell keeps its own row's value and a pick in one does not
+                        // move the other.
                         cmbSurucuYolAvansi.DataSource = lsuruculer;
                         cmbSurucuYolAvansi.DisplayMember = "ADI_SOYADI";
                         cmbSurucuYolAvansi.ValueMember = "ID";
@@ -95,14 +95,14 @@ namespace GalteNor.SiparisYonetimi
                                             group s by new { CIKIS_BOLGE_ID = s.CIKIS_BOLGE_ID, CIKIS_BOLGE = s.CIKIS_BOLGE } into g
                                             select new { CIKIS_BOLGE_ID = g.Key.CIKIS_BOLGE_ID, CIKIS_BOLGE = g.Key.CIKIS_BOLGE };
 
-                        cmbYuklemeYeriYolAvansi.DataSource = GidilenYerler;
+                        cmbYuklemeYeriYolAvansi.DataSource = GidilenYerler.ToArray();
                         cmbYuklemeYeriYolAvansi.DisplayMember = "CIKIS_BOLGE";
                         cmbYuklemeYeriYolAvansi.ValueMember = "CIKIS_BOLGE_ID";
 
                         var GidilenTahlieyeri = from s in ds.SEVKIYATLAR
                                                 group s by new { VARIS_BOLGE_ID = s.VARIS_BOLGE_ID, VARIS_BOLGE = s.VARIS_BOLGE } into g
                                                 select new { VARIS_BOLGE_ID = g.Key.VARIS_BOLGE_ID, VARIS_BOLGE = g.Key.VARIS_BOLGE };
-                        cmbTahliyeYeriYolAvansi.DataSource = GidilenTahlieyeri;
+                        cmbTahliyeYeriYolAvansi.DataSource = GidilenTahlieyeri.ToArray();
                         cmbTahliyeYeriYolAvansi.DisplayMember = "VARIS_BOLGE";
                         cmbTahliyeYeriYolAvansi.ValueMember = "VARIS_BOLGE_ID";
                     }

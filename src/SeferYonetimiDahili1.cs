@@ -283,6 +283,7 @@ namespace GalteNor.SiparisYonetimi
                     }
                 }
             }
+            xmlTextReader.Close();
             // Handlers are attached only after the session fields are set, because Load
             // immediately calls the service with WebServis.session.
             this.Load += new EventHandler(this.SeferYonetimiDahili1_Load);
@@ -410,8 +411,8 @@ namespace GalteNor.SiparisYonetimi
         /// </summary>
         private void BtnSilYolAvanslari_ItemClick(object sender, ItemClickEventArgs e)
         {
-            (this.gridSeferler.FocusedView as ColumnView).CloseEditor();
-            (this.gridSeferler.FocusedView as ColumnView).UpdateCurrentRow();
+            (this.gridYolAvasi.FocusedView as ColumnView).CloseEditor();
+            (this.gridYolAvasi.FocusedView as ColumnView).UpdateCurrentRow();
             DataRow dataRow = this.gridVyolAvansi.GetDataRow(this.gridVyolAvansi.FocusedRowHandle);
             if (dataRow != null)
             {

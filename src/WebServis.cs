@@ -17,7 +17,7 @@ namespace GalteNor.SiparisYonetimi
                 if (WebServis._webServis == null)
                 {
                     System.ServiceModel.Channels.BinaryMessageEncodingBindingElement messageElement = new System.ServiceModel.Channels.BinaryMessageEncodingBindingElement();
-                    System.ServiceModel.Channels.HttpTransportBindingElement httpElement = new System.ServiceModel.Channels.HttpTransportBindingElement();
+                    System.ServiceModel.Channels.HttpTransportBindingElement httpElement = ConfigurationManager.AppSettings["ServisAdresi"].StartsWith("https:", StringComparison.OrdinalIgnoreCase) ? new System.ServiceModel.Channels.HttpsTransportBindingElement() : new System.ServiceModel.Channels.HttpTransportBindingElement();
                     httpElement.MaxBufferSize = Int32.MaxValue;
                     httpElement.MaxReceivedMessageSize = 2147483647;
 
@@ -43,7 +43,7 @@ namespace GalteNor.SiparisYonetimi
                 if (WebServis._webServisIxdetecLYS == null)
                 {
                     System.ServiceModel.Channels.BinaryMessageEncodingBindingElement messageElement = new System.ServiceModel.Channels.BinaryMessageEncodingBindingElement();
-                    System.ServiceModel.Channels.HttpTransportBindingElement httpElement = new System.ServiceModel.Channels.HttpTransportBindingElement();
+                    System.ServiceModel.Channels.HttpTransportBindingElement httpElement = ConfigurationManager.AppSettings["ServisAdresi"].StartsWith("https:", StringComparison.OrdinalIgnoreCase) ? new System.ServiceModel.Channels.HttpsTransportBindingElement() : new System.ServiceModel.Channels.HttpTransportBindingElement();
                     httpElement.MaxBufferSize = Int32.MaxValue;
                     httpElement.MaxReceivedMessageSize = 2147483647;
                     System.ServiceModel.Channels.CustomBinding binding = new System.ServiceModel.Channels.CustomBinding(messageElement, httpElement);

@@ -113,6 +113,8 @@ namespace StandInServer
         /// </summary>
         public bool SaveSeferler(LsSession session, SEFER[] seferler)
         {
+            if (seferler.Any(x => Kilitli(x.ID)))
+                return false;
             List<CUSTOM_SEFER> tablo = _depo.Tablo<CUSTOM_SEFER>();
             foreach (SEFER sefer in seferler)
             {
@@ -151,6 +153,8 @@ namespace StandInServer
 
         public bool SaveSeferSiparisler(LsSession session, SEFER_SIPARISLER[] seferSiparisler)
         {
+            if (seferSiparisler.Any(x => Kilitli(x.SEFER_ID)))
+                return false;
             foreach (SEFER_SIPARISLER siparis in seferSiparisler)
                 SiparisKaydet(siparis);
             return true;
@@ -163,6 +167,8 @@ namespace StandInServer
 
         public bool SaveSeferSevkiyatlar(LsSession session, SEFER_SEVKIYATLAR[] seferSevkiyatlar)
         {
+            if (seferSevkiyatlar.Any(x => Kilitli(x.SEFER_ID)))
+                return false;
             foreach (SEFER_SEVKIYATLAR sevkiyat in seferSevkiyatlar)
                 SevkiyatKaydet(sevkiyat);
             return true;
@@ -170,6 +176,8 @@ namespace StandInServer
 
         public SEFER_SEVKIYATLAR[] SaveSeferSevkiyatToplu(LsSession session, SEFER_SEVKIYATLAR[] seferSevkiyat)
         {
+            if (seferSevkiyat.Any(x => Kilitli(x.SEFER_ID)))
+                return null;
             return seferSevkiyat.Select(SevkiyatKaydet).Select(SevkiyatDoldur).ToArray();
         }
 
@@ -305,6 +313,15 @@ namespace StandInServer
             sevkiyat.ROMORK_PLAKA = Plaka(sevkiyat.ROMORK_ID) ?? sevkiyat.ROMORK_PLAKA;
             sevkiyat.SURUCU_ADI_SOYADI = Surucu(sevkiyat.SURUCU_ID) ?? sevkiyat.SURUCU_ADI_SOYADI;
             return sevkiyat;
+        }
+
+        /// <summary>
+        /// A locked trip (KILITLE 1) is in reconciliation: a batch save holding it, its orders or its
+        /// legs is refused whole, with false (or no legs).
+        /// </summary>
+        private bool Kilitli(long? seferId)
+        {
+            return _depo.Tablo<CUSTOM_SEFER>().Any(x => x.ID == seferId && x.KILITLE == 1);
         }
 
         /// <summary>

@@ -228,6 +228,12 @@ namespace GalteNor.SiparisYonetimi.Tests
                 Assert.Equal(new[] { "Ahmet", "Mehmet", "Mustafa" }, Liste(ekran, "cmbSurucu"));
                 Assert.Equal(new[] { "41 YN 101", "41 YN 202" }, Liste(ekran, "cmbKamyonCekici"));
                 Assert.Equal(5, Liste(ekran, "cmbMusteri").Length);
+
+                // 1006 has no photos and no log: nothing of 1001's stays.
+                Sefer(ekran, 1006);
+                TestOrtami.Cagir(TestOrtami.Alan<GridControl>(ekran, "gridSeferler"), "OnDoubleClick", EventArgs.Empty);
+                Assert.Null(TestOrtami.Alan<GridControl>(ekran, "gridResimler").DataSource);
+                Assert.Null(TestOrtami.Alan<GridControl>(ekran, "gridSeferLog").DataSource);
             });
         }
 
@@ -258,6 +264,12 @@ namespace GalteNor.SiparisYonetimi.Tests
                 TestOrtami.OlayYukselt(gorunum, "MasterRowGetChildList", detay);
                 Assert.Equal("Yük Detayları", ad.RelationName);
                 Assert.Equal(new[] { "Motorin", "Benzin 95" }, detay.ChildList.Cast<COSTUM_SIPARIS_URUNLER>().Select(u => u.URUN));
+
+                // With the find box showing only 5012, its row is the first shown.
+                TestOrtami.Alan<TextBox>(TestOrtami.Alan<GridControl>(ekran, "gridSiparisler"), "_aramaKutusu").Text = "IR-5012";
+                detay = new MasterRowGetChildListEventArgs(0, 0);
+                TestOrtami.OlayYukselt(gorunum, "MasterRowGetChildList", detay);
+                Assert.All(detay.ChildList.Cast<COSTUM_SIPARIS_URUNLER>(), u => Assert.Equal(5012, u.SIPARIS_ID));
             });
         }
 
@@ -457,6 +469,14 @@ namespace GalteNor.SiparisYonetimi.Tests
                 Assert.Equal("Hız: 0", TestOrtami.Alan<TextEdit>(ekran, "txtHiz").Text);
                 Assert.Equal(0, secilen.ImageIndex);
 
+                // Points the service sends out of time order: the slider still reads the pin's point.
+                Array.Reverse(takip);
+                TestOrtami.Alan<BarEditItem>(ekran, "chkAracKonumlari").EditValue = false;
+                TestOrtami.Alan<BarEditItem>(ekran, "chkAracKonumlari").EditValue = true;
+                kaydirici.EditValue = 5;
+                TAKIP_VERI pin5 = (TAKIP_VERI)((MapPushpin)((InformationLayer)harita.Layers[1]).Data.Items[5]).Information;
+                Assert.Equal("Tarih: " + pin5.TARIH.Value.ToString("dd.MM.yyyy H:mm:ss"), TestOrtami.Alan<TextEdit>(ekran, "txtTarih").Text);
+
                 Tikla(ekran, "btnTurkiye");
                 Assert.Equal(39.37747, harita.CenterPoint.GetY(), 5);
                 Assert.Equal(33.32279, harita.CenterPoint.GetX(), 5);
@@ -489,6 +509,76 @@ namespace GalteNor.SiparisYonetimi.Tests
                 Assert.Equal("Genişlet", genislet.Caption);
                 Assert.InRange(bolme.SplitterDistance, bolme.Width / 2 - 1, bolme.Width / 2);
             });
+        }
+
+        [Fact]
+        public void ServisKaydiReddedinceUyarirDuzenlemelerBekler()
+        {
+            TestOrtami.Calistir(o =>
+            {
+                // The service refuses every save of the locked 1003. Its sub-forms stay shown after
+                // the focus moves to 1001 by a click, which unlocks the buttons.
+                SeferYonetimi ekran = AltFormlariAc(o, 1003);
+                GridView seferler = TestOrtami.Alan<GridView>(ekran, "gridVseferler");
+                Sefer(ekran, 1001);
+                TestOrtami.OlayYukselt(seferler, "RowClick", new RowClickEventArgs(null, seferler.FocusedRowHandle));
+                DataTable siparisler = TestOrtami.Alan<DataTable>(ekran, "_dtSiparisler");
+                DataTable sevkiyatlar = TestOrtami.Alan<DataTable>(ekran, "_dtSevkiyatlar");
+                DataTable tablo = TestOrtami.Alan<DataTable>(ekran, "_dtSeferler");
+                // Cancelling 1003's legs is refused, so the optimisation saves no new ones.
+                Tikla(ekran, "btnOptimizasyon");
+                Assert.Same(sevkiyatlar, TestOrtami.Alan<DataTable>(ekran, "_dtSevkiyatlar"));
+                siparisler.Rows[0]["TAHLIYE_MIKTAR"] = 7900.0;
+                sevkiyatlar.Rows[0]["DUZELTME_KM"] = 5;
+                Sefer(ekran, 1003)["MUHUR_NO"] = "M-9999";
+
+                Tikla(ekran, "btnKaydetSiparis");
+                Tikla(ekran, "btnKaydetSevkiyat");
+                Tikla(ekran, "btnKamyonSurucu");
+                Tikla(ekran, "btnKaydet");
+
+                Assert.Equal(Enumerable.Repeat("Hata oluştu !!!", 5), o.Mesajlar.Skip(1));
+                Assert.Same(siparisler, TestOrtami.Alan<DataTable>(ekran, "_dtSiparisler"));
+                Assert.Equal(7900.0, siparisler.GetChanges().Rows[0]["TAHLIYE_MIKTAR"]);
+                Assert.Same(sevkiyatlar, TestOrtami.Alan<DataTable>(ekran, "_dtSevkiyatlar"));
+                Assert.Equal(5, sevkiyatlar.GetChanges().Rows[0]["DUZELTME_KM"]);
+                Assert.Same(tablo, TestOrtami.Alan<DataTable>(ekran, "_dtSeferler"));
+                Assert.Equal("M-9999", tablo.GetChanges().Rows[0]["MUHUR_NO"]);
+
+                // A leg the server no longer has: the save fails, and the wait form closes.
+                AltFormlariAc(o, 1001);
+                TestOrtami.Alan<DataTable>(ekran, "_dtSevkiyatlar").Rows[0]["ID"] = 99L;
+                Tikla(ekran, "btnKaydetSevkiyat");
+                Assert.Equal(7, o.Mesajlar.Count);
+                Assert.False(BeklemeAcik());
+            });
+        }
+
+        [Fact]
+        public void SeferYokkenSatirTiklamasiFormuBirakirHaritaUyarirBeklemeKapanir()
+        {
+            TestOrtami.Calistir(o =>
+            {
+                SeferYonetimi ekran = o.Ekran<SeferYonetimi>();
+                GridView seferler = TestOrtami.Alan<GridView>(ekran, "gridVseferler");
+                TestOrtami.Alan<BarEditItem>(ekran, "cmbIlkTarih").EditValue = DateTime.Today.AddDays(5);
+                TestOrtami.Alan<BarEditItem>(ekran, "cmbSonTarih").EditValue = DateTime.Today.AddDays(6);
+                Tikla(ekran, "btnSeferler");
+                Assert.Empty(SeferIdleri(ekran));
+
+                TestOrtami.OlayYukselt(seferler, "RowClick", new RowClickEventArgs(null, seferler.FocusedRowHandle));
+                Tikla(ekran, "btnHaritadaGoster");
+
+                Assert.Equal(new[] { "Hata oluştu..." }, o.Mesajlar);
+                Assert.All(DuzenlemeDugmeleri, d => Assert.True(TestOrtami.Alan<BarButtonItem>(ekran, d).Enabled));
+                Assert.False(BeklemeAcik());
+            });
+        }
+
+        /// <summary>Whether the wait form is open.</summary>
+        private static bool BeklemeAcik()
+        {
+            return Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "BeklemePenceresi");
         }
 
         private static void Tikla(SeferYonetimi ekran, string dugme)
