@@ -39,14 +39,14 @@ namespace GalteNor.SiparisYonetimi
 
         private void MapControl1_MapItemDoubleClick(object sender, MapItemClickEventArgs e)
         {
-            var mapAsit = (MapPushpin)e.Item;
+            var pin = (MapPushpin)e.Item;
                     
             // Only route pins carry a TAKIP_VERI; stop and site pins hold other types, so
             // double-clicking them changes nothing. The cast above assumes every map item is a
             // MapPushpin, which holds for all pins this control adds.
-            if(mapAsit.Information as TAKIP_VERI != null)
+            if(pin.Information as TAKIP_VERI != null)
             {
-                TAKIP_VERI _takip = (TAKIP_VERI)mapAsit.Information;
+                TAKIP_VERI _takip = (TAKIP_VERI)pin.Information;
                 txtTarih.Text = "Tarih: " + _takip.TARIH.Value.ToString("dd.MM.yyyy H:mm:ss");
                 txtAdres.Text = "Adres: " + _takip.ADRES;
                 txtHiz.Text = "Hız: " + _takip.HIZ.ToString();
@@ -415,10 +415,10 @@ namespace GalteNor.SiparisYonetimi
             {
                 MessageBox.Show("Sefer seçilmemiş !!!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning); return;
             }
-            List<SEFER_SIPARISLER> _siparisLer = _dtSiparisler == null ? null : _dtSiparisler.ConvertToList<SEFER_SIPARISLER>();
-            int _operasyon_id = Convert.ToInt32(dr["ID"]);
+            List<SEFER_SIPARISLER> _siparisler = _dtSiparisler == null ? null : _dtSiparisler.ConvertToList<SEFER_SIPARISLER>();
+            int _seferId = Convert.ToInt32(dr["ID"]);
             int _bolgeId = Convert.ToInt32(dr["BOLGE_ID"]);
-            SeferYonetimiSiparisBilgileriDuzenle frmSiparis = new SeferYonetimiSiparisBilgileriDuzenle(_operasyon_id, _bolgeId, _siparisLer);
+            SeferYonetimiSiparisBilgileriDuzenle frmSiparis = new SeferYonetimiSiparisBilgileriDuzenle(_seferId, _bolgeId, _siparisler);
             // The order form is not modal; the orders reload only when it closes.
             frmSiparis.FormClosed += FrmSiparis_FormClosed;
             frmSiparis.Show();

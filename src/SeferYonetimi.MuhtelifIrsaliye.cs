@@ -28,8 +28,8 @@ namespace GalteNor.SiparisYonetimi
             // Only orders loaded for this trip count, so orders still shown from another trip are
             // not printed under this one.
             long seferId = Convert.ToInt64(dr["ID"]);
-            List<SEFER_SIPARISLER> _siparisLer = _dtSiparisler == null ? null : _dtSiparisler.ConvertToList<SEFER_SIPARISLER>().FindAll(x => x.SEFER_ID == seferId && x.IPTAL_TARIHI == null);
-            if (_siparisLer == null || _siparisLer.Count == 0)
+            List<SEFER_SIPARISLER> _siparisler = _dtSiparisler == null ? null : _dtSiparisler.ConvertToList<SEFER_SIPARISLER>().FindAll(x => x.SEFER_ID == seferId && x.IPTAL_TARIHI == null);
+            if (_siparisler == null || _siparisler.Count == 0)
             {
                 MessageBox.Show("Siparişler seçilmemiş !!!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning); return;
             }
@@ -89,12 +89,12 @@ namespace GalteNor.SiparisYonetimi
                             // Every page repeats the header, then takes the next orders that fit.
                             satirYaz(sutunBasliklari);
                             a.Graphics.DrawLine(Pens.Black, alan.Left, y - 2, alan.Right, y - 2);
-                            while (sira < _siparisLer.Count && y + satir <= alan.Bottom)
+                            while (sira < _siparisler.Count && y + satir <= alan.Bottom)
                             {
-                                SEFER_SIPARISLER sip = _siparisLer[sira++];
+                                SEFER_SIPARISLER sip = _siparisler[sira++];
                                 satirYaz(new[] { sip.MUSTERI_UNVAN, Convert.ToString(sip.MUSTERI_SEVK_YERI_KODU), string.Format("{0:N0}", sip.YUKLEME_MIKTAR), string.Format("{0:N0}", sip.TAHLIYE_MIKTAR) });
                             }
-                            a.HasMorePages = sira < _siparisLer.Count;
+                            a.HasMorePages = sira < _siparisler.Count;
                         }
                     };
                     // Mono's preview shows a print button that does not print, and leaves its own

@@ -25,74 +25,74 @@ namespace GalteNor.SiparisYonetimi
                 // service is called only on a cache miss, and the entry is added only then, so a
                 // hit never refreshes its 99999 lifetime.
                 COMPLEX_SEFER_YONETIMI_YENI_SEFER cached = CacheLayer.Get<COMPLEX_SEFER_YONETIMI_YENI_SEFER>("SabitleriYukle_" + WebServis.ls_FirmaId);
-                COMPLEX_SEFER_YONETIMI_YENI_SEFER enqueryYukleMainSeferOfisYukle = cached ?? WebServis.myServis.GetSeferYonetimiYeniSeferSabitler(new LsSession { SESSION_ID = WebServis.session });
+                COMPLEX_SEFER_YONETIMI_YENI_SEFER yeniSeferSabitler = cached ?? WebServis.myServis.GetSeferYonetimiYeniSeferSabitler(new LsSession { SESSION_ID = WebServis.session });
                 if (cached == null)
-                    CacheLayer.Add<COMPLEX_SEFER_YONETIMI_YENI_SEFER>(enqueryYukleMainSeferOfisYukle, "SabitleriYukle_" + WebServis.ls_FirmaId, 99999D);
-                this.cmbDonusYeri.DataSource = enqueryYukleMainSeferOfisYukle.OPTIMIZASYON_BASLANGIC_BITIS;
+                    CacheLayer.Add<COMPLEX_SEFER_YONETIMI_YENI_SEFER>(yeniSeferSabitler, "SabitleriYukle_" + WebServis.ls_FirmaId, 99999D);
+                this.cmbDonusYeri.DataSource = yeniSeferSabitler.OPTIMIZASYON_BASLANGIC_BITIS;
                 this.cmbDonusYeri.DisplayMember = "ADI";
                 this.cmbDonusYeri.ValueMember = "ID";
-                this.cmbBolge.DataSource = enqueryYukleMainSeferOfisYukle.BOLGELER;
+                this.cmbBolge.DataSource = yeniSeferSabitler.BOLGELER;
                 this.cmbBolge.DisplayMember = "BOLGE_ADI";
                 this.cmbBolge.ValueMember = "ID";
-                this.cmbTerminal.DataSource = enqueryYukleMainSeferOfisYukle.TERMINALLER;
+                this.cmbTerminal.DataSource = yeniSeferSabitler.TERMINALLER;
                 this.cmbTerminal.DisplayMember = "ADI";
                 this.cmbTerminal.ValueMember = "ID";
-                this.cmbNakliyeci.DataSource = enqueryYukleMainSeferOfisYukle.OPERATOR_FIRMALAR;
+                this.cmbNakliyeci.DataSource = yeniSeferSabitler.OPERATOR_FIRMALAR;
                 this.cmbNakliyeci.DisplayMember = "UNVAN";
                 this.cmbNakliyeci.ValueMember = "ID";
-                this.cmbSurucu.DataSource = enqueryYukleMainSeferOfisYukle.SURUCULER;
+                this.cmbSurucu.DataSource = yeniSeferSabitler.SURUCULER;
                 this.cmbSurucu.DisplayMember = "ADI";
                 this.cmbSurucu.ValueMember = "ID";
-                this.cmbSurucuSefer.DataSource = enqueryYukleMainSeferOfisYukle.SURUCULER;
+                this.cmbSurucuSefer.DataSource = yeniSeferSabitler.SURUCULER;
                 this.cmbSurucuSefer.DisplayMember = "ADI";
                 this.cmbSurucuSefer.ValueMember = "ID";
-                this.cmbSurucu2.DataSource = enqueryYukleMainSeferOfisYukle.SURUCULER;
+                this.cmbSurucu2.DataSource = yeniSeferSabitler.SURUCULER;
                 this.cmbSurucu2.DisplayMember = "ADI";
                 this.cmbSurucu2.ValueMember = "ID";
-                this.cmbSurucu2Sefer.DataSource = enqueryYukleMainSeferOfisYukle.SURUCULER;
+                this.cmbSurucu2Sefer.DataSource = yeniSeferSabitler.SURUCULER;
                 this.cmbSurucu2Sefer.DisplayMember = "ADI";
                 this.cmbSurucu2Sefer.ValueMember = "ID";
-                this.cmbOperasyon.DataSource = enqueryYukleMainSeferOfisYukle.OPERASYONLAR;
+                this.cmbOperasyon.DataSource = yeniSeferSabitler.OPERASYONLAR;
                 this.cmbOperasyon.DisplayMember = "ADI";
                 this.cmbOperasyon.ValueMember = "ID";
                 // The operation is preselected only when exactly one exists. With zero or several,
                 // cmbVOperasyon is left for the user to choose.
-                if (enqueryYukleMainSeferOfisYukle.OPERASYONLAR.Length == 1)
-                    this.cmbVOperasyon.EditValue = enqueryYukleMainSeferOfisYukle.OPERASYONLAR[0].ID;
+                if (yeniSeferSabitler.OPERASYONLAR.Length == 1)
+                    this.cmbVOperasyon.EditValue = yeniSeferSabitler.OPERASYONLAR[0].ID;
                 // When ARACLAR is null, the vehicle combos keep whatever list they were bound to
                 // before.
-                if (enqueryYukleMainSeferOfisYukle.ARACLAR != null)
+                if (yeniSeferSabitler.ARACLAR != null)
                 {
                     // Trucks and tractors share one combo because either can be the towing
                     // vehicle. Trailers ("ROMORK") get their own list.
-                    this.cmbKamyonCekici.DataSource = enqueryYukleMainSeferOfisYukle.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "KAMYON" || x.TUR == "CEKICI")).ToArray<ARACLAR>();
+                    this.cmbKamyonCekici.DataSource = yeniSeferSabitler.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "KAMYON" || x.TUR == "CEKICI")).ToArray<ARACLAR>();
                     this.cmbKamyonCekici.DisplayMember = "PLAKA";
                     this.cmbKamyonCekici.ValueMember = "ID";
-                    this.cmbKamyonCekiciSefer.DataSource = (object)enqueryYukleMainSeferOfisYukle.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "KAMYON" || x.TUR == "CEKICI")).ToArray<ARACLAR>();
+                    this.cmbKamyonCekiciSefer.DataSource = (object)yeniSeferSabitler.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "KAMYON" || x.TUR == "CEKICI")).ToArray<ARACLAR>();
                     this.cmbKamyonCekiciSefer.DisplayMember = "PLAKA";
                     this.cmbKamyonCekiciSefer.ValueMember = "ID";
-                    this.cmbRomork.DataSource = (object)enqueryYukleMainSeferOfisYukle.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "ROMORK")).ToArray<ARACLAR>();
+                    this.cmbRomork.DataSource = (object)yeniSeferSabitler.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "ROMORK")).ToArray<ARACLAR>();
                     this.cmbRomork.DisplayMember = "PLAKA";
                     this.cmbRomork.ValueMember = "ID";
-                    this.cmbRomorkSefer.DataSource = (object)enqueryYukleMainSeferOfisYukle.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "ROMORK")).ToArray<ARACLAR>();
+                    this.cmbRomorkSefer.DataSource = (object)yeniSeferSabitler.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "ROMORK")).ToArray<ARACLAR>();
                     this.cmbRomorkSefer.DisplayMember = "PLAKA";
                     this.cmbRomorkSefer.ValueMember = "ID";
                 }
                 // ACIKLAMALAR holds reason texts for several tables, and each combo takes only its
                 // own TABLO. ValueMember is the text itself, so the selected value is the
                 // description and not an id.
-                this.cmbOncelikAciklamaSiparis.DataSource = (object)enqueryYukleMainSeferOfisYukle.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "SEVKIYAT_ONCELIK")).ToArray<TABLO_ACIKLAMA>();
+                this.cmbOncelikAciklamaSiparis.DataSource = (object)yeniSeferSabitler.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "SEVKIYAT_ONCELIK")).ToArray<TABLO_ACIKLAMA>();
                 this.cmbOncelikAciklamaSiparis.DisplayMember = "ACIKLAMA";
                 this.cmbOncelikAciklamaSiparis.ValueMember = "ACIKLAMA";
-                this.cmbKmIhlal.DataSource = (object)enqueryYukleMainSeferOfisYukle.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "SEVKIYAT_KM_IHLAL")).ToArray<TABLO_ACIKLAMA>();
+                this.cmbKmIhlal.DataSource = (object)yeniSeferSabitler.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "SEVKIYAT_KM_IHLAL")).ToArray<TABLO_ACIKLAMA>();
                 this.cmbKmIhlal.DisplayMember = "ACIKLAMA";
                 this.cmbKmIhlal.ValueMember = "ACIKLAMA";
-                this.cmbTahliyeIptalAciklama.DataSource = (object)enqueryYukleMainSeferOfisYukle.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "TAHLIYE_IPTAL")).ToArray<TABLO_ACIKLAMA>();
+                this.cmbTahliyeIptalAciklama.DataSource = (object)yeniSeferSabitler.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "TAHLIYE_IPTAL")).ToArray<TABLO_ACIKLAMA>();
                 this.cmbTahliyeIptalAciklama.DisplayMember = "ACIKLAMA";
                 this.cmbTahliyeIptalAciklama.ValueMember = "ACIKLAMA";
                 // This is reached only after every binding above has succeeded. Any exception
                 // jumps to the message box and leaves this field unchanged.
-                this._optimizasyonBaslangicBitisBolgeler = enqueryYukleMainSeferOfisYukle.OPTIMIZASYON_BASLANGIC_BITIS;
+                this._optimizasyonBaslangicBitisBolgeler = yeniSeferSabitler.OPTIMIZASYON_BASLANGIC_BITIS;
             }
             catch
             {
@@ -114,41 +114,41 @@ namespace GalteNor.SiparisYonetimi
                 // separately, so switching trips between carriers does not mix their drivers or
                 // vehicles.
                 COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM cached = CacheLayer.Get<COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM>(string.Format("SabitleriYukleSecim_{0}_{1}", (object)WebServis.ls_FirmaId, (object)nakliyeciId));
-                COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM enqueryYukleSevkiyateYukle = cached ?? WebServis.myServis.GetSeferYonetimiYeniSeferSabitlerSecim(new LsSession { SESSION_ID = WebServis.session }, nakliyeciId);
+                COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM nakliyeciSabitler = cached ?? WebServis.myServis.GetSeferYonetimiYeniSeferSabitlerSecim(new LsSession { SESSION_ID = WebServis.session }, nakliyeciId);
                 if (cached == null)
-                    CacheLayer.Add<COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM>(enqueryYukleSevkiyateYukle, string.Format("SabitleriYukleSecim_{0}_{1}", (object)WebServis.ls_FirmaId, (object)nakliyeciId), 99999D);
+                    CacheLayer.Add<COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM>(nakliyeciSabitler, string.Format("SabitleriYukleSecim_{0}_{1}", (object)WebServis.ls_FirmaId, (object)nakliyeciId), 99999D);
                 // Only the order-side driver and vehicle combos are narrowed to the trip's
                 // carrier. The "Sefer" combos keep the company-wide lists from SabitleriYukle.
-                this.cmbSurucu.DataSource = enqueryYukleSevkiyateYukle.SURUCULER;
+                this.cmbSurucu.DataSource = nakliyeciSabitler.SURUCULER;
                 this.cmbSurucu.DisplayMember = "ADI";
                 this.cmbSurucu.ValueMember = "ID";
-                this.cmbSurucu2.DataSource = (object)enqueryYukleSevkiyateYukle.SURUCULER;
+                this.cmbSurucu2.DataSource = (object)nakliyeciSabitler.SURUCULER;
                 this.cmbSurucu2.DisplayMember = "ADI";
                 this.cmbSurucu2.ValueMember = "ID";
-                if (enqueryYukleSevkiyateYukle.ARACLAR != null)
+                if (nakliyeciSabitler.ARACLAR != null)
                 {
-                    this.cmbKamyonCekici.DataSource = (object)enqueryYukleSevkiyateYukle.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "KAMYON" || x.TUR == "CEKICI")).ToArray<ARACLAR>();
+                    this.cmbKamyonCekici.DataSource = (object)nakliyeciSabitler.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "KAMYON" || x.TUR == "CEKICI")).ToArray<ARACLAR>();
                     this.cmbKamyonCekici.DisplayMember = "PLAKA";
                     this.cmbKamyonCekici.ValueMember = "ID";
-                    this.cmbRomork.DataSource = (object)enqueryYukleSevkiyateYukle.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "ROMORK")).ToArray<ARACLAR>();
+                    this.cmbRomork.DataSource = (object)nakliyeciSabitler.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "ROMORK")).ToArray<ARACLAR>();
                     this.cmbRomork.DisplayMember = "PLAKA";
                     this.cmbRomork.ValueMember = "ID";
                 }
-                this.cmbMusteri.DataSource = enqueryYukleSevkiyateYukle.MUSTERILER;
+                this.cmbMusteri.DataSource = nakliyeciSabitler.MUSTERILER;
                 this.cmbMusteri.DisplayMember = "UNVAN";
                 this.cmbMusteri.ValueMember = "ID";
-                this.cmbOncelikAciklamaSiparis.DataSource = (object)enqueryYukleSevkiyateYukle.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "SEVKIYAT_ONCELIK")).ToArray<TABLO_ACIKLAMA>();
+                this.cmbOncelikAciklamaSiparis.DataSource = (object)nakliyeciSabitler.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "SEVKIYAT_ONCELIK")).ToArray<TABLO_ACIKLAMA>();
                 this.cmbOncelikAciklamaSiparis.DisplayMember = "ACIKLAMA";
                 this.cmbOncelikAciklamaSiparis.ValueMember = "ACIKLAMA";
-                this.cmbKmIhlal.DataSource = (object)enqueryYukleSevkiyateYukle.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "SEVKIYAT_KM_IHLAL")).ToArray<TABLO_ACIKLAMA>();
+                this.cmbKmIhlal.DataSource = (object)nakliyeciSabitler.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "SEVKIYAT_KM_IHLAL")).ToArray<TABLO_ACIKLAMA>();
                 this.cmbKmIhlal.DisplayMember = "ACIKLAMA";
                 this.cmbKmIhlal.ValueMember = "ACIKLAMA";
-                this.cmbTahliyeIptalAciklama.DataSource = (object)enqueryYukleSevkiyateYukle.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "TAHLIYE_IPTAL")).ToArray<TABLO_ACIKLAMA>();
+                this.cmbTahliyeIptalAciklama.DataSource = (object)nakliyeciSabitler.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "TAHLIYE_IPTAL")).ToArray<TABLO_ACIKLAMA>();
                 this.cmbTahliyeIptalAciklama.DisplayMember = "ACIKLAMA";
                 this.cmbTahliyeIptalAciklama.ValueMember = "ACIKLAMA";
                 // This overwrites the company-wide start/end regions with the carrier-specific
                 // set.
-                this._optimizasyonBaslangicBitisBolgeler = enqueryYukleSevkiyateYukle.OPTIMIZASYON_BASLANGIC_BITIS;
+                this._optimizasyonBaslangicBitisBolgeler = nakliyeciSabitler.OPTIMIZASYON_BASLANGIC_BITIS;
             }
             catch
             {
@@ -192,12 +192,12 @@ namespace GalteNor.SiparisYonetimi
             // drawn markers from getting out of step.
             this._seferAts = null;
             // Layers 1 to 3 are emptied. Layer 0 is left untouched.
-            InformationLayer layer4 = (InformationLayer)this.mapControl1.Layers[1];
-            InformationLayer layer5 = (InformationLayer)this.mapControl1.Layers[2];
-            InformationLayer layer6 = (InformationLayer)this.mapControl1.Layers[3];
-            layer4.Data.Items.Clear();
-            layer5.Data.Items.Clear();
-            layer6.Data.Items.Clear();
+            InformationLayer layer1 = (InformationLayer)this.mapControl1.Layers[1];
+            InformationLayer layer2 = (InformationLayer)this.mapControl1.Layers[2];
+            InformationLayer layer3 = (InformationLayer)this.mapControl1.Layers[3];
+            layer1.Data.Items.Clear();
+            layer2.Data.Items.Clear();
+            layer3.Data.Items.Clear();
             this.turkiyeGoster();
             this.mapControl1.Refresh();
             // The value is set to 0 before the range collapses to 0..0, so the zoom bar allows no

@@ -480,12 +480,12 @@ namespace GalteNor.SiparisYonetimi
                             int varisKM = !altFormlar.SEVKIYATLAR[i].VARIS_KM.HasValue
                                 ? 0
                                 : altFormlar.SEVKIYATLAR[i].VARIS_KM.Value;
-                            int cikiKM = !altFormlar.SEVKIYATLAR[i].CIKIS_KM.HasValue
+                            int cikisKM = !altFormlar.SEVKIYATLAR[i].CIKIS_KM.HasValue
                                 ? 0
                                 : altFormlar.SEVKIYATLAR[i].CIKIS_KM.Value;
                             // The carrier distance is filled in on the client before the table is
                             // built, so the grid shows it as an ordinary column.
-                            altFormlar.SEVKIYATLAR[i].NAKLIYECI_KM = varisKM - cikiKM;
+                            altFormlar.SEVKIYATLAR[i].NAKLIYECI_KM = varisKM - cikisKM;
                         }
 
                         _dtSevkiyatlar = sabitler.ConvertToDataTable<SEFER_SEVKIYATLAR>(altFormlar.SEVKIYATLAR);

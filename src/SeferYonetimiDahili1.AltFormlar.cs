@@ -11,7 +11,7 @@ namespace GalteNor.SiparisYonetimi
 {
     public partial class SeferYonetimiDahili1 : UserControl
     {
-        private void AltFormalriYukle()
+        private void AltFormlariYukle()
         {
             try
             {
@@ -99,10 +99,10 @@ namespace GalteNor.SiparisYonetimi
                         cmbYuklemeYeriYolAvansi.DisplayMember = "CIKIS_BOLGE";
                         cmbYuklemeYeriYolAvansi.ValueMember = "CIKIS_BOLGE_ID";
 
-                        var GidilenTahlieyeri = from s in ds.SEVKIYATLAR
+                        var GidilenTahliyeYerleri = from s in ds.SEVKIYATLAR
                                                 group s by new { VARIS_BOLGE_ID = s.VARIS_BOLGE_ID, VARIS_BOLGE = s.VARIS_BOLGE } into g
                                                 select new { VARIS_BOLGE_ID = g.Key.VARIS_BOLGE_ID, VARIS_BOLGE = g.Key.VARIS_BOLGE };
-                        cmbTahliyeYeriYolAvansi.DataSource = GidilenTahlieyeri.ToArray();
+                        cmbTahliyeYeriYolAvansi.DataSource = GidilenTahliyeYerleri.ToArray();
                         cmbTahliyeYeriYolAvansi.DisplayMember = "VARIS_BOLGE";
                         cmbTahliyeYeriYolAvansi.ValueMember = "VARIS_BOLGE_ID";
                     }
@@ -114,7 +114,7 @@ namespace GalteNor.SiparisYonetimi
                         if (dsDataset.HARCIRAH != null)
                         {
                             _dtYolAvanslari = sabitler.ConvertToDataTable(dsDataset.HARCIRAH);
-                            gridYolAvasi.DataSource = _dtYolAvanslari;
+                            gridYolAvansi.DataSource = _dtYolAvanslari;
                             sabitler.GridViewBestFit(gridVyolAvansi);
                             // Each load builds a new table, so the handler is attached once per
                             // table and is not stacked on the same table.
@@ -124,7 +124,7 @@ namespace GalteNor.SiparisYonetimi
                         {
                             // The grid is cleared here, but _dtYolAvanslari still refers to the
                             // previous table.
-                            gridYolAvasi.DataSource = null;
+                            gridYolAvansi.DataSource = null;
                         }
                     }
                 }
@@ -142,7 +142,7 @@ namespace GalteNor.SiparisYonetimi
         /// Seçilen sipariş ıd ye ait daha önce girilmiş yol avanslarını getirir..
         /// </summary>
         /// <param name="siparisID"></param>
-        private void GetYolAvaslari(int siparisID)
+        private void GetYolAvanslari(int siparisID)
         {
             try
             {
@@ -151,13 +151,13 @@ namespace GalteNor.SiparisYonetimi
                 if (ds != null)
                 {
                     _dtYolAvanslari = sabitler.ConvertToDataTable(ds);
-                    gridYolAvasi.DataSource = _dtYolAvanslari;
+                    gridYolAvansi.DataSource = _dtYolAvanslari;
                     sabitler.GridViewBestFit(gridVyolAvansi);
                     _dtYolAvanslari.TableNewRow += _dtYolAvanslari_TableNewRow;
                 }
                 else
                 {
-                    gridYolAvasi.DataSource = null;
+                    gridYolAvansi.DataSource = null;
                 }
 
           

@@ -69,7 +69,7 @@ namespace GalteNor.SiparisYonetimi
             gridColumn30 = new DevExpress.XtraGrid.Columns.GridColumn();
             repositoryItemDateEdit3 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
             xtraTabPage11 = new DevExpress.XtraTab.XtraTabPage();
-            gridYolAvasi = new DevExpress.XtraGrid.GridControl();
+            gridYolAvansi = new DevExpress.XtraGrid.GridControl();
             gridVyolAvansi = new DevExpress.XtraGrid.Views.Grid.GridView();
             gridColumn31 = new DevExpress.XtraGrid.Columns.GridColumn();
             gridColumn33 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -120,7 +120,7 @@ namespace GalteNor.SiparisYonetimi
             ((System.ComponentModel.ISupportInitialize)repositoryItemDateEdit3).BeginInit();
             ((System.ComponentModel.ISupportInitialize)repositoryItemDateEdit3.CalendarTimeProperties).BeginInit();
             xtraTabPage11.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)gridYolAvasi).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)gridYolAvansi).BeginInit();
             ((System.ComponentModel.ISupportInitialize)gridVyolAvansi).BeginInit();
             ((System.ComponentModel.ISupportInitialize)cmbSurucuYolAvansi).BeginInit();
             ((System.ComponentModel.ISupportInitialize)cmbYuklemeYeriYolAvansi).BeginInit();
@@ -647,25 +647,25 @@ namespace GalteNor.SiparisYonetimi
             // 
             // xtraTabPage11
             // 
-            xtraTabPage11.Controls.Add(gridYolAvasi);
+            xtraTabPage11.Controls.Add(gridYolAvansi);
             xtraTabPage11.Controls.Add(ribbonControl4);
             xtraTabPage11.Name = "xtraTabPage11";
             xtraTabPage11.Text = "Yol Avansları";
             // 
-            // gridYolAvasi
+            // gridYolAvansi
             // 
-            gridYolAvasi.Dock = System.Windows.Forms.DockStyle.Fill;
-            gridYolAvasi.Location = new System.Drawing.Point(0, 72);
-            gridYolAvasi.MainView = gridVyolAvansi;
-            gridYolAvasi.Name = "gridYolAvasi";
-            gridYolAvasi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { cmbSurucuYolAvansi, cmbYuklemeYeriYolAvansi, cmbTahliyeYeriYolAvansi, chkTekYon, repositoryItemDateEdit6, repositoryItemDateEdit8, cmbSurucuSeferHesabi });
-            gridYolAvasi.TabIndex = 1;
-            gridYolAvasi.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { gridVyolAvansi });
+            gridYolAvansi.Dock = System.Windows.Forms.DockStyle.Fill;
+            gridYolAvansi.Location = new System.Drawing.Point(0, 72);
+            gridYolAvansi.MainView = gridVyolAvansi;
+            gridYolAvansi.Name = "gridYolAvansi";
+            gridYolAvansi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { cmbSurucuYolAvansi, cmbYuklemeYeriYolAvansi, cmbTahliyeYeriYolAvansi, chkTekYon, repositoryItemDateEdit6, repositoryItemDateEdit8, cmbSurucuSeferHesabi });
+            gridYolAvansi.TabIndex = 1;
+            gridYolAvansi.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { gridVyolAvansi });
             // 
             // gridVyolAvansi
             // 
             gridVyolAvansi.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { gridColumn31, gridColumn33, gridColumn34, gridColumn39, gridColumn43, gridColumn44, gridColumn45, gridColumn46, gridColumn47, gridColumn49, gridColumn50, gridColumn51, gridColumn52 });
-            gridVyolAvansi.GridControl = gridYolAvasi;
+            gridVyolAvansi.GridControl = gridYolAvansi;
             gridVyolAvansi.Name = "gridVyolAvansi";
             gridVyolAvansi.NewItemRowText = "Yeni Kayıt Eklemek İçin Tıklayınız...";
             gridVyolAvansi.OptionsView.ColumnAutoWidth = false;
@@ -934,7 +934,7 @@ namespace GalteNor.SiparisYonetimi
             ((System.ComponentModel.ISupportInitialize)repositoryItemDateEdit3.CalendarTimeProperties).EndInit();
             ((System.ComponentModel.ISupportInitialize)repositoryItemDateEdit3).EndInit();
             xtraTabPage11.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)gridYolAvasi).EndInit();
+            ((System.ComponentModel.ISupportInitialize)gridYolAvansi).EndInit();
             ((System.ComponentModel.ISupportInitialize)gridVyolAvansi).EndInit();
             ((System.ComponentModel.ISupportInitialize)cmbSurucuYolAvansi).EndInit();
             ((System.ComponentModel.ISupportInitialize)cmbYuklemeYeriYolAvansi).EndInit();

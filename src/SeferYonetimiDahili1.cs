@@ -95,7 +95,7 @@ namespace GalteNor.SiparisYonetimi
         private RibbonPageGroup ribbonPageGroup12;
         private BarButtonItem btnYenileSefer;
         private RibbonMiniToolbar ribbonMiniToolbar1;
-        private GridControl gridYolAvasi;
+        private GridControl gridYolAvansi;
         private GridView gridVyolAvansi;
         private GridColumn gridColumn31;
         private GridColumn gridColumn33;
@@ -306,7 +306,7 @@ namespace GalteNor.SiparisYonetimi
             DataRow dataRow = this.gridVseferler.GetDataRow(this.gridVseferler.FocusedRowHandle);
             if (dataRow != null)
             {
-                GetYolAvaslari((int)dataRow["ID"]);
+                GetYolAvanslari((int)dataRow["ID"]);
             }
         }
         /// <summary>
@@ -322,8 +322,8 @@ namespace GalteNor.SiparisYonetimi
                 {
                     return;
                 }
-                (this.gridYolAvasi.FocusedView as ColumnView).CloseEditor();
-                (this.gridYolAvasi.FocusedView as ColumnView).UpdateCurrentRow();
+                (this.gridYolAvansi.FocusedView as ColumnView).CloseEditor();
+                (this.gridYolAvansi.FocusedView as ColumnView).UpdateCurrentRow();
                 // GetChanges returns null when nothing was edited. In that case no service call is
                 // made and no message is shown.
                 using (DataTable changes = this._dtYolAvanslari.GetChanges())
@@ -378,11 +378,11 @@ namespace GalteNor.SiparisYonetimi
                         // tied to that trip even if focus moves during the call.
                         if (flag)
                         {
-                            GetYolAvaslari((int)dataRow["ID"]);
+                            GetYolAvanslari((int)dataRow["ID"]);
                             // AcceptChanges resets the row states, so saved rows are drawn black
                             // again and are not sent a second time.
                             this._dtYolAvanslari.AcceptChanges();
-                            gridYolAvasi.RefreshDataSource();
+                            gridYolAvansi.RefreshDataSource();
 
                         }
                         else
@@ -411,8 +411,8 @@ namespace GalteNor.SiparisYonetimi
         /// </summary>
         private void BtnSilYolAvanslari_ItemClick(object sender, ItemClickEventArgs e)
         {
-            (this.gridYolAvasi.FocusedView as ColumnView).CloseEditor();
-            (this.gridYolAvasi.FocusedView as ColumnView).UpdateCurrentRow();
+            (this.gridYolAvansi.FocusedView as ColumnView).CloseEditor();
+            (this.gridYolAvansi.FocusedView as ColumnView).UpdateCurrentRow();
             DataRow dataRow = this.gridVyolAvansi.GetDataRow(this.gridVyolAvansi.FocusedRowHandle);
             if (dataRow != null)
             {
@@ -466,11 +466,11 @@ namespace GalteNor.SiparisYonetimi
             {
                 return;
             }
-            (this.gridYolAvasi.FocusedView as ColumnView).CloseEditor();
-            (this.gridYolAvasi.FocusedView as ColumnView).UpdateCurrentRow();
+            (this.gridYolAvansi.FocusedView as ColumnView).CloseEditor();
+            (this.gridYolAvansi.FocusedView as ColumnView).UpdateCurrentRow();
             this._dtYolAvanslari.RejectChanges();
             // The grid is refreshed so the restored values and colours show.
-            gridYolAvasi.RefreshDataSource();
+            gridYolAvansi.RefreshDataSource();
         }
 
         /// <summary>
@@ -500,7 +500,7 @@ namespace GalteNor.SiparisYonetimi
 
         private void GridVseferler_DoubleClick(object sender, EventArgs e)
         {
-            this.AltFormalriYukle();
+            this.AltFormlariYukle();
         }
 
         /// <summary>

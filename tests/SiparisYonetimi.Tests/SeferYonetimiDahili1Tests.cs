@@ -143,7 +143,7 @@ namespace GalteNor.SiparisYonetimi.Tests
                 // An amount still in its cell is undone too: leaving the cell afterwards brings nothing back.
                 HucreyeYaz(o, ekran, 1, "Tutar TL", "999");
                 TestOrtami.Alan<BarButtonItem>(ekran, "btnGeriAlYolAvanslari").PerformClick();
-                Izgara(ekran, "gridYolAvasi").EndEdit();
+                Izgara(ekran, "gridYolAvansi").EndEdit();
                 Assert.Equal(1500.0, harcirahlar.Rows[1]["TUTAR_TL"]);
                 Assert.Null(harcirahlar.GetChanges());
             });
@@ -219,7 +219,7 @@ namespace GalteNor.SiparisYonetimi.Tests
         private static void HucreyeYaz(TestOrtami o, SeferYonetimiDahili1 ekran, int satir, string baslik, string metin)
         {
             TestOrtami.Alan<GridView>(ekran, "gridVyolAvansi").FocusedRowHandle = satir;
-            DataGridView izgara = Izgara(ekran, "gridYolAvasi");
+            DataGridView izgara = Izgara(ekran, "gridYolAvansi");
             izgara.CurrentCell = izgara[izgara.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == baslik).Index, izgara.CurrentCell.RowIndex];
             Assert.True(izgara.BeginEdit(true));
             izgara.EditingControl.Text = metin;
