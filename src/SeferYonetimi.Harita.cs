@@ -125,10 +125,10 @@ namespace GalteNor.SiparisYonetimi
             // _onceki is the index of the last highlighted pin; it is set back to the normal icon
             // before the new one is marked.
             MapPushpin onceki = (MapPushpin)layer.Data.Items[_onceki];
-            ((MapPointer)onceki).Image = Properties.Resources.mapit_32x32;
-            ((MapPointer)onceki).ImageIndex = 0;
+            onceki.Image = Properties.Resources.mapit_32x32;
+            onceki.ImageIndex = 0;
 
-            MapPushpin _myPlace = (MapPushpin)layer.Data.Items[(int)zoomTrackBarControl1.Value];
+            MapPushpin _myPlace = (MapPushpin)layer.Data.Items[zoomTrackBarControl1.Value];
 
             // ImageIndex works as a flag: 0 means the normal icon and 1 means highlighted.
             if (_myPlace.ImageIndex == 0)
@@ -148,14 +148,14 @@ namespace GalteNor.SiparisYonetimi
             mapControl1.CenterPoint = new GeoPoint(_myPlace.Location.GetY(), _myPlace.Location.GetX());
             mapControl1.Zoom(mapControl1.ZoomLevel);
 
-            _onceki = (int)zoomTrackBarControl1.Value;
-            txtTarih.Text = "Tarih: " + _seferAts.TAKIP_VERI[(int)zoomTrackBarControl1.Value].TARIH.Value.ToString("dd.MM.yyyy H:mm:ss");
-            txtAdres.Text = "Adres: " + _seferAts.TAKIP_VERI[(int)zoomTrackBarControl1.Value].ADRES;
-            txtHiz.Text = "Hız: " + _seferAts.TAKIP_VERI[(int)zoomTrackBarControl1.Value].HIZ.ToString();
+            _onceki = zoomTrackBarControl1.Value;
+            txtTarih.Text = "Tarih: " + _seferAts.TAKIP_VERI[zoomTrackBarControl1.Value].TARIH.Value.ToString("dd.MM.yyyy H:mm:ss");
+            txtAdres.Text = "Adres: " + _seferAts.TAKIP_VERI[zoomTrackBarControl1.Value].ADRES;
+            txtHiz.Text = "Hız: " + _seferAts.TAKIP_VERI[zoomTrackBarControl1.Value].HIZ.ToString();
             // The coordinate is always shown with a dot decimal separator, whatever the culture.
             // For example, "41,0123" becomes "41.0123".
-            txtEnlem.Text = "Enlem: " + _seferAts.TAKIP_VERI[(int)zoomTrackBarControl1.Value].ENLEM.ToString().Replace(",", ".");
-            txtBoylam.Text = "Boylam: " + _seferAts.TAKIP_VERI[(int)zoomTrackBarControl1.Value].BOYLAM.ToString().Replace(",", ".");
+            txtEnlem.Text = "Enlem: " + _seferAts.TAKIP_VERI[zoomTrackBarControl1.Value].ENLEM.ToString().Replace(",", ".");
+            txtBoylam.Text = "Boylam: " + _seferAts.TAKIP_VERI[zoomTrackBarControl1.Value].BOYLAM.ToString().Replace(",", ".");
         }
 
         private void BtnHaritadaGoster_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

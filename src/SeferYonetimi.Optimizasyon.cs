@@ -38,7 +38,7 @@ namespace GalteNor.SiparisYonetimi
                     MessageBox.Show("Kaydedilmemiş siparişler var !!!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                DataRow dr = (DataRow)gridVseferler.GetDataRow(gridVseferler.FocusedRowHandle);
+                DataRow dr = gridVseferler.GetDataRow(gridVseferler.FocusedRowHandle);
                 if (dr["TERMINAL_ID"] == DBNull.Value)
                 {
                     MessageBox.Show("Yükleme terminali seçmediniz !!!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -161,7 +161,7 @@ namespace GalteNor.SiparisYonetimi
                     SEFER_SIPARISLER _cikisSip = _sipMs.Find(x => x.ID == op.CIKIS_SIPARIS_ID);
                     SEFER_SIPARISLER _varisSip = _sipMs.Find(x => x.ID == op.VARIS_SIPARIS_ID);
 
-                    SEFER_SEVKIYATLAR svk = new SEFER_SEVKIYATLAR(); ;
+                    SEFER_SEVKIYATLAR svk = new SEFER_SEVKIYATLAR();
                     svk.ID = 0;
                     svk.IPTAL_TARIHI = null;
                     svk.LS_FIRMA_ID = WebServis.ls_FirmaId;

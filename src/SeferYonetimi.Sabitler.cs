@@ -65,29 +65,29 @@ namespace GalteNor.SiparisYonetimi
                 {
                     // Trucks and tractors share one combo because either can be the towing
                     // vehicle. Trailers ("ROMORK") get their own list.
-                    this.cmbKamyonCekici.DataSource = yeniSeferSabitler.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "KAMYON" || x.TUR == "CEKICI")).ToArray<ARACLAR>();
+                    this.cmbKamyonCekici.DataSource = yeniSeferSabitler.ARACLAR.Where(x => x.TUR == "KAMYON" || x.TUR == "CEKICI").ToArray();
                     this.cmbKamyonCekici.DisplayMember = "PLAKA";
                     this.cmbKamyonCekici.ValueMember = "ID";
-                    this.cmbKamyonCekiciSefer.DataSource = (object)yeniSeferSabitler.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "KAMYON" || x.TUR == "CEKICI")).ToArray<ARACLAR>();
+                    this.cmbKamyonCekiciSefer.DataSource = yeniSeferSabitler.ARACLAR.Where(x => x.TUR == "KAMYON" || x.TUR == "CEKICI").ToArray();
                     this.cmbKamyonCekiciSefer.DisplayMember = "PLAKA";
                     this.cmbKamyonCekiciSefer.ValueMember = "ID";
-                    this.cmbRomork.DataSource = (object)yeniSeferSabitler.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "ROMORK")).ToArray<ARACLAR>();
+                    this.cmbRomork.DataSource = yeniSeferSabitler.ARACLAR.Where(x => x.TUR == "ROMORK").ToArray();
                     this.cmbRomork.DisplayMember = "PLAKA";
                     this.cmbRomork.ValueMember = "ID";
-                    this.cmbRomorkSefer.DataSource = (object)yeniSeferSabitler.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "ROMORK")).ToArray<ARACLAR>();
+                    this.cmbRomorkSefer.DataSource = yeniSeferSabitler.ARACLAR.Where(x => x.TUR == "ROMORK").ToArray();
                     this.cmbRomorkSefer.DisplayMember = "PLAKA";
                     this.cmbRomorkSefer.ValueMember = "ID";
                 }
                 // ACIKLAMALAR holds reason texts for several tables, and each combo takes only its
                 // own TABLO. ValueMember is the text itself, so the selected value is the
                 // description and not an id.
-                this.cmbOncelikAciklamaSiparis.DataSource = (object)yeniSeferSabitler.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "SEVKIYAT_ONCELIK")).ToArray<TABLO_ACIKLAMA>();
+                this.cmbOncelikAciklamaSiparis.DataSource = yeniSeferSabitler.ACIKLAMALAR.Where(x => x.TABLO == "SEVKIYAT_ONCELIK").ToArray();
                 this.cmbOncelikAciklamaSiparis.DisplayMember = "ACIKLAMA";
                 this.cmbOncelikAciklamaSiparis.ValueMember = "ACIKLAMA";
-                this.cmbKmIhlal.DataSource = (object)yeniSeferSabitler.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "SEVKIYAT_KM_IHLAL")).ToArray<TABLO_ACIKLAMA>();
+                this.cmbKmIhlal.DataSource = yeniSeferSabitler.ACIKLAMALAR.Where(x => x.TABLO == "SEVKIYAT_KM_IHLAL").ToArray();
                 this.cmbKmIhlal.DisplayMember = "ACIKLAMA";
                 this.cmbKmIhlal.ValueMember = "ACIKLAMA";
-                this.cmbTahliyeIptalAciklama.DataSource = (object)yeniSeferSabitler.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "TAHLIYE_IPTAL")).ToArray<TABLO_ACIKLAMA>();
+                this.cmbTahliyeIptalAciklama.DataSource = yeniSeferSabitler.ACIKLAMALAR.Where(x => x.TABLO == "TAHLIYE_IPTAL").ToArray();
                 this.cmbTahliyeIptalAciklama.DisplayMember = "ACIKLAMA";
                 this.cmbTahliyeIptalAciklama.ValueMember = "ACIKLAMA";
                 // This is reached only after every binding above has succeeded. Any exception
@@ -113,37 +113,37 @@ namespace GalteNor.SiparisYonetimi
                 // The key holds both company and carrier id. Each carrier's lists are cached
                 // separately, so switching trips between carriers does not mix their drivers or
                 // vehicles.
-                COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM cached = CacheLayer.Get<COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM>(string.Format("SabitleriYukleSecim_{0}_{1}", (object)WebServis.ls_FirmaId, (object)nakliyeciId));
+                COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM cached = CacheLayer.Get<COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM>(string.Format("SabitleriYukleSecim_{0}_{1}", WebServis.ls_FirmaId, nakliyeciId));
                 COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM nakliyeciSabitler = cached ?? WebServis.myServis.GetSeferYonetimiYeniSeferSabitlerSecim(new LsSession { SESSION_ID = WebServis.session }, nakliyeciId);
                 if (cached == null)
-                    CacheLayer.Add<COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM>(nakliyeciSabitler, string.Format("SabitleriYukleSecim_{0}_{1}", (object)WebServis.ls_FirmaId, (object)nakliyeciId), 99999D);
+                    CacheLayer.Add<COMPLEX_SEFER_YONETIMI_YENI_SEFER_SECIM>(nakliyeciSabitler, string.Format("SabitleriYukleSecim_{0}_{1}", WebServis.ls_FirmaId, nakliyeciId), 99999D);
                 // Only the order-side driver and vehicle combos are narrowed to the trip's
                 // carrier. The "Sefer" combos keep the company-wide lists from SabitleriYukle.
                 this.cmbSurucu.DataSource = nakliyeciSabitler.SURUCULER;
                 this.cmbSurucu.DisplayMember = "ADI";
                 this.cmbSurucu.ValueMember = "ID";
-                this.cmbSurucu2.DataSource = (object)nakliyeciSabitler.SURUCULER;
+                this.cmbSurucu2.DataSource = nakliyeciSabitler.SURUCULER;
                 this.cmbSurucu2.DisplayMember = "ADI";
                 this.cmbSurucu2.ValueMember = "ID";
                 if (nakliyeciSabitler.ARACLAR != null)
                 {
-                    this.cmbKamyonCekici.DataSource = (object)nakliyeciSabitler.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "KAMYON" || x.TUR == "CEKICI")).ToArray<ARACLAR>();
+                    this.cmbKamyonCekici.DataSource = nakliyeciSabitler.ARACLAR.Where(x => x.TUR == "KAMYON" || x.TUR == "CEKICI").ToArray();
                     this.cmbKamyonCekici.DisplayMember = "PLAKA";
                     this.cmbKamyonCekici.ValueMember = "ID";
-                    this.cmbRomork.DataSource = (object)nakliyeciSabitler.ARACLAR.Where<ARACLAR>((Func<ARACLAR, bool>)(x => x.TUR == "ROMORK")).ToArray<ARACLAR>();
+                    this.cmbRomork.DataSource = nakliyeciSabitler.ARACLAR.Where(x => x.TUR == "ROMORK").ToArray();
                     this.cmbRomork.DisplayMember = "PLAKA";
                     this.cmbRomork.ValueMember = "ID";
                 }
                 this.cmbMusteri.DataSource = nakliyeciSabitler.MUSTERILER;
                 this.cmbMusteri.DisplayMember = "UNVAN";
                 this.cmbMusteri.ValueMember = "ID";
-                this.cmbOncelikAciklamaSiparis.DataSource = (object)nakliyeciSabitler.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "SEVKIYAT_ONCELIK")).ToArray<TABLO_ACIKLAMA>();
+                this.cmbOncelikAciklamaSiparis.DataSource = nakliyeciSabitler.ACIKLAMALAR.Where(x => x.TABLO == "SEVKIYAT_ONCELIK").ToArray();
                 this.cmbOncelikAciklamaSiparis.DisplayMember = "ACIKLAMA";
                 this.cmbOncelikAciklamaSiparis.ValueMember = "ACIKLAMA";
-                this.cmbKmIhlal.DataSource = (object)nakliyeciSabitler.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "SEVKIYAT_KM_IHLAL")).ToArray<TABLO_ACIKLAMA>();
+                this.cmbKmIhlal.DataSource = nakliyeciSabitler.ACIKLAMALAR.Where(x => x.TABLO == "SEVKIYAT_KM_IHLAL").ToArray();
                 this.cmbKmIhlal.DisplayMember = "ACIKLAMA";
                 this.cmbKmIhlal.ValueMember = "ACIKLAMA";
-                this.cmbTahliyeIptalAciklama.DataSource = (object)nakliyeciSabitler.ACIKLAMALAR.Where<TABLO_ACIKLAMA>((Func<TABLO_ACIKLAMA, bool>)(x => x.TABLO == "TAHLIYE_IPTAL")).ToArray<TABLO_ACIKLAMA>();
+                this.cmbTahliyeIptalAciklama.DataSource = nakliyeciSabitler.ACIKLAMALAR.Where(x => x.TABLO == "TAHLIYE_IPTAL").ToArray();
                 this.cmbTahliyeIptalAciklama.DisplayMember = "ACIKLAMA";
                 this.cmbTahliyeIptalAciklama.ValueMember = "ACIKLAMA";
                 // This overwrites the company-wide start/end regions with the carrier-specific
@@ -162,11 +162,11 @@ namespace GalteNor.SiparisYonetimi
         /// </summary>
         private void FormuSifirla()
         {
-            this._dtSevkiyatlar = (DataTable)null;
-            this._dtSiparisler = (DataTable)null;
-            this.gridSevkiyatlar.DataSource = (object)null;
-            this.gridSiparisler.DataSource = (object)null;
-            this.gridResimler.DataSource = (object)null;
+            this._dtSevkiyatlar = null;
+            this._dtSiparisler = null;
+            this.gridSevkiyatlar.DataSource = null;
+            this.gridSiparisler.DataSource = null;
+            this.gridResimler.DataSource = null;
             this.HaritaTemizle();
         }
 
@@ -202,7 +202,7 @@ namespace GalteNor.SiparisYonetimi
             this.mapControl1.Refresh();
             // The value is set to 0 before the range collapses to 0..0, so the zoom bar allows no
             // movement until a new range is set.
-            this.zoomTrackBarControl1.EditValue = (object)0;
+            this.zoomTrackBarControl1.EditValue = 0;
             this.zoomTrackBarControl1.Properties.Maximum = 0;
             this.zoomTrackBarControl1.Properties.Minimum = 0;
             this.txtAdres.Text = "";
@@ -237,8 +237,7 @@ namespace GalteNor.SiparisYonetimi
         {
             // siparisId must belong to an order in _seferSiparisler. If no order matches, Find
             // returns null and reading SEFER_SIPARIS_URUNLER throws.
-            COSTUM_SIPARIS_URUNLER[] siparisUrunleri = _seferSiparisler.ToList<SEFER_SIPARISLER>().Find((Predicate<SEFER_SIPARISLER>)(x => x.ID == siparisId)).SEFER_SIPARIS_URUNLER;
-            return siparisUrunleri;
+            return _seferSiparisler.ToList().Find(x => x.ID == siparisId).SEFER_SIPARIS_URUNLER;
         }
 
         protected override void Dispose(bool disposing)

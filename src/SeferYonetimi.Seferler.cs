@@ -291,7 +291,7 @@ namespace GalteNor.SiparisYonetimi
 
         private void GridVsevkiyatlar_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
         {
-            DataRow row = (DataRow)gridVsevkiyatlar.GetDataRow(e.RowHandle);
+            DataRow row = gridVsevkiyatlar.GetDataRow(e.RowHandle);
 
             if (row != null)
             {
@@ -338,7 +338,7 @@ namespace GalteNor.SiparisYonetimi
             currentView.CloseEditor();
             currentView.UpdateCurrentRow();
             DataRow row =
-                (DataRow) gridVseferler.GetDataRow(gridVseferler.FocusedRowHandle);
+                gridVseferler.GetDataRow(gridVseferler.FocusedRowHandle);
             if (row != null)
             {
                 // Cancelling only stamps IPTAL_TARIHI with local time. The row is kept, shows in
@@ -353,7 +353,7 @@ namespace GalteNor.SiparisYonetimi
             currentView.UpdateCurrentRow();
 
             DataRow row =
-                (DataRow)gridVsiparisler.GetDataRow(gridVsiparisler.FocusedRowHandle);
+                gridVsiparisler.GetDataRow(gridVsiparisler.FocusedRowHandle);
             if (row != null)
             {
                 // Orders are cancelled the same way, by stamping the date rather than removing the
@@ -415,8 +415,7 @@ namespace GalteNor.SiparisYonetimi
                 // columns and _dtSeferler is not null for the save and undo buttons.
                 if (seferler == null)
                 {
-                    List<CUSTOM_SEFER> seferList = new List<CUSTOM_SEFER>();
-                    seferler = seferList.ToArray();
+                    seferler = new CUSTOM_SEFER[0];
                 }
                 _dtSeferler = GalteNor.Sabitler.sabitler.ConvertToDataTable<CUSTOM_SEFER>(seferler);
                 gridSeferler.DataSource = _dtSeferler;
@@ -430,7 +429,7 @@ namespace GalteNor.SiparisYonetimi
         {
             try
             {
-                DataRow seferRow = (DataRow)gridVseferler.GetDataRow(gridVseferler.FocusedRowHandle);
+                DataRow seferRow = gridVseferler.GetDataRow(gridVseferler.FocusedRowHandle);
                 // With no trip focused there is nothing to load.
                 if (seferRow == null)
                 {

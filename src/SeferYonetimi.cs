@@ -1,7 +1,6 @@
 #region
 
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
@@ -344,8 +343,8 @@ namespace GalteNor.SiparisYonetimi
             mapControl1.MapItemDoubleClick += MapControl1_MapItemDoubleClick;
             btnMuhtelifIrsaliyeYazdir.ItemClick += BtnMuhtelifIrsaliyeYazdir_ItemClick;
             btnSeferler.ItemClick += BtnSeferler_ItemClick;
-            gridVsiparisler.MasterRowGetRelationCount += GridVsiparisler_MasterRowGetRelationCount; ;
-            gridVsiparisler.MasterRowEmpty += GridVsiparisler_MasterRowEmpty; ;
+            gridVsiparisler.MasterRowGetRelationCount += GridVsiparisler_MasterRowGetRelationCount;
+            gridVsiparisler.MasterRowEmpty += GridVsiparisler_MasterRowEmpty;
             gridVsiparisler.MasterRowGetChildList += GridVsiparisler_MasterRowGetChildList;
             gridVsiparisler.MasterRowGetRelationName += GridVsiparisler_MasterRowGetRelationName;
         }
@@ -364,10 +363,8 @@ namespace GalteNor.SiparisYonetimi
             // order is taken from the view. The (long) unbox only works when the ID column holds
             // Int64 values; an Int32 or DBNull cell throws InvalidCastException.
             long id = (long)((GridView)sender).GetDataRow(e.RowHandle)["ID"];
-            GridView view = (GridView)sender;
-            // Whatever GetSiparisYukDetaylari returns must implement IList, or this cast throws.
             // The child list is fetched each time a row is expanded, not cached here.
-            e.ChildList = (IList)GetSiparisYukDetaylari(id);
+            e.ChildList = GetSiparisYukDetaylari(id);
             // Best fit is applied to gridView5 each time a detail list is supplied, so column
             // widths follow the most recently opened order.
             sabitler.GridViewBestFit(gridView5);

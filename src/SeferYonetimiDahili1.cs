@@ -342,9 +342,9 @@ namespace GalteNor.SiparisYonetimi
                             // Paid amounts, approval, route and route fee ids are always sent as
                             // 0, whatever the grid held. Only the amounts, places, driver, dates,
                             // one-way flag and cancel date come from the edited row.
-                            item.ODENEN_EURO = new double?(0.0);
-                            item.ODENEN_TL = new double?(0.0);
-                            item.ODENEN_USD = new double?(0.0);
+                            item.ODENEN_EURO = 0.0;
+                            item.ODENEN_TL = 0.0;
+                            item.ODENEN_USD = 0.0;
                             item.YUKLEME_ADI = current.YUKLEME_ADI;
                             item.YUKLEME_ID = current.YUKLEME_ID;
                             item.YUKLEME_TARIHI = current.YUKLEME_TARIHI;
@@ -354,21 +354,21 @@ namespace GalteNor.SiparisYonetimi
                             item.IPTAL_TARIHI = current.IPTAL_TARIHI;
                             // The record date is the client's local clock at save time, not the
                             // time the row was edited.
-                            item.KAYIT_TARIHI = new DateTime?(DateTime.Now);
-                            item.LS_FIRMA_ID = new int?(WebServis.ls_FirmaId);
-                            item.ONAY = new int?(0);
+                            item.KAYIT_TARIHI = DateTime.Now;
+                            item.LS_FIRMA_ID = WebServis.ls_FirmaId;
+                            item.ONAY = 0;
                             // An unboxing cast, so it throws unless the trip table's ID column
                             // holds an int. That error is caught below and reported only as a
                             // generic message.
-                            item.SIPARIS_ID = new int?((int)dataRow["ID"]);
+                            item.SIPARIS_ID = (int)dataRow["ID"];
                             item.SURUCU_ADI = current.SURUCU_ADI;
                             item.SURUCU_ID = current.SURUCU_ID;
                             item.TAHLIYE_ADI = current.TAHLIYE_ADI;
                             item.TAHLIYE_ID = current.TAHLIYE_ID;
                             item.TAHLIYE_TARIHI = current.TAHLIYE_TARIHI;
                             item.TEKYON = current.TEKYON_ID;
-                            item.HARCIRAH_GUZERGAH_ID = new int?(0);
-                            item.HARCIRAH_GUZERGAH_UCRET_ID = new int?(0);
+                            item.HARCIRAH_GUZERGAH_ID = 0;
+                            item.HARCIRAH_GUZERGAH_UCRET_ID = 0;
 
                             list.Add(item);
                         }

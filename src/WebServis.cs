@@ -19,7 +19,7 @@ namespace GalteNor.SiparisYonetimi
                     System.ServiceModel.Channels.BinaryMessageEncodingBindingElement messageElement = new System.ServiceModel.Channels.BinaryMessageEncodingBindingElement();
                     System.ServiceModel.Channels.HttpTransportBindingElement httpElement = ConfigurationManager.AppSettings["ServisAdresi"].StartsWith("https:", StringComparison.OrdinalIgnoreCase) ? new System.ServiceModel.Channels.HttpsTransportBindingElement() : new System.ServiceModel.Channels.HttpTransportBindingElement();
                     httpElement.MaxBufferSize = Int32.MaxValue;
-                    httpElement.MaxReceivedMessageSize = 2147483647;
+                    httpElement.MaxReceivedMessageSize = Int32.MaxValue;
 
                     System.ServiceModel.Channels.CustomBinding binding = new System.ServiceModel.Channels.CustomBinding(messageElement, httpElement);
                     
@@ -45,7 +45,7 @@ namespace GalteNor.SiparisYonetimi
                     System.ServiceModel.Channels.BinaryMessageEncodingBindingElement messageElement = new System.ServiceModel.Channels.BinaryMessageEncodingBindingElement();
                     System.ServiceModel.Channels.HttpTransportBindingElement httpElement = ConfigurationManager.AppSettings["ServisAdresi"].StartsWith("https:", StringComparison.OrdinalIgnoreCase) ? new System.ServiceModel.Channels.HttpsTransportBindingElement() : new System.ServiceModel.Channels.HttpTransportBindingElement();
                     httpElement.MaxBufferSize = Int32.MaxValue;
-                    httpElement.MaxReceivedMessageSize = 2147483647;
+                    httpElement.MaxReceivedMessageSize = Int32.MaxValue;
                     System.ServiceModel.Channels.CustomBinding binding = new System.ServiceModel.Channels.CustomBinding(messageElement, httpElement);
                     binding.CloseTimeout = new TimeSpan(0, 2, 60);
                     binding.OpenTimeout = new TimeSpan(0, 2, 60);
