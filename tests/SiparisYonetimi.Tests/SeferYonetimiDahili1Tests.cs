@@ -18,7 +18,7 @@ using Xunit;
 namespace GalteNor.SiparisYonetimi.Tests
 {
     /// <summary>
-    /// The internal trips screen (J14-J16) on the seeded data: trips 3, 2, 1 (newest first); trip 1 has
+    /// The internal trips screen on the seeded data: trips 3, 2, 1 (newest first); trip 1 has
     /// one order, two legs (Mersin Liman - Habur - Erbil, drivers Kemal Aydın and Osman Koç) and the
     /// per-diems 1 (250 USD, 100 paid) and 2 (1500 TL, all paid); trip 2 has per-diem 3.
     /// </summary>

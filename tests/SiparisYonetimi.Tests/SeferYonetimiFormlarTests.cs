@@ -17,8 +17,7 @@ using Xunit;
 namespace GalteNor.SiparisYonetimi.Tests
 {
     /// <summary>
-    /// The trip screen's dialogs: the order editor (J8), the photo window (J11) and the
-    /// miscellaneous waybill (J13).
+    /// The trip screen's dialogs: the order editor, the photo window and the miscellaneous waybill.
     /// </summary>
     public class SeferYonetimiFormlarTests
     {

@@ -19,7 +19,7 @@ using Xunit;
 namespace GalteNor.SiparisYonetimi.Tests
 {
     /// <summary>
-    /// The trip screen (J1-J7, J9, J10, J12) on the seeded data. In the 10-day window, by loading date:
+    /// The trip screen on the seeded data. In the 10-day window, by loading date:
     /// 1001 (carrier 11, orders 5011/5012, three legs, tracked 234 km of 248), 1002 (carrier 12, orders
     /// 5021 Bursa / 5022 Pendik, three legs, tracked 185 km of 249), 1003 (locked), 1004 (cancelled),
     /// 1006 (no tracking, 178 km) and 1005 (orders 5051-5053 not yet optimised, no legs); 1000 is 15 days old.
